@@ -36,7 +36,7 @@ namespace Intel.Mobile.WiMAXCU.UI.CustomControls
 
         private Bitmap _icon = null;
 
-        private ControlTypeEnum _controlTypeEnum = ControlTypeEnum.TEXT_BOX_RO;
+        private ControlTypeEnum _controlTypeEnum = ControlTypeEnum.TextBox;
  
         private Color _backgroundColor = Color.FromArgb(210, 234, 251);
         private int _uniqueID = -1;
@@ -260,7 +260,7 @@ namespace Intel.Mobile.WiMAXCU.UI.CustomControls
             }
 
             // Draw the associated control
-			if (ControlType == ControlTypeEnum.TEXT_BOX_RO)
+			if (ControlType == ControlTypeEnum.TextBox)
             {
                 // This takes into account that there can be a little space between the end cap
                 // and the start of the text.
@@ -346,7 +346,7 @@ namespace Intel.Mobile.WiMAXCU.UI.CustomControls
             // Clearing every child keeps at most one of the two inner controls hosted.
             Controls.Clear();
 
-			if (ControlType == ControlTypeEnum.TEXT_BOX_RO)
+			if (ControlType == ControlTypeEnum.TextBox)
 			{
 				_textBox.Visible = true;
 				_textBox.Multiline = false;

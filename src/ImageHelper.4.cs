@@ -15,7 +15,6 @@ namespace Intel.Mobile.WiMAXCU.UI.CustomControls
         /// loaded, stays until its field is set back to null. Once all 79 properties in this part
         /// have been read, 79 bitmaps are held and no further read loads anything.
         /// </summary>
-        static Bitmap _frame_right_pixel;
         /// <summary>
         /// Every caller gets the same Bitmap object. Disposing it, or drawing onto it, affects
         /// every other control that reads this property later, and a disposed Bitmap throws when it
@@ -45,7 +44,6 @@ namespace Intel.Mobile.WiMAXCU.UI.CustomControls
         /// the file or its folder is renamed in the project, this string must change with it; the
         /// compiler does not check it.
         /// </summary>
-        static Bitmap _colsort_selected_right;
         public static Bitmap ColsortSelectedRight
         {
             get
@@ -58,7 +56,6 @@ namespace Intel.Mobile.WiMAXCU.UI.CustomControls
             }
         }
 
-        static Bitmap _frame_top_pixel;
         public static Bitmap FrameTopPixel
         {
             get
@@ -74,7 +71,6 @@ namespace Intel.Mobile.WiMAXCU.UI.CustomControls
         /// their resource strings were swapped, each property would silently return the other's
         /// picture, with no compile error.
         /// </summary>
-        static Bitmap _btn_config_pixel_dn;
         public static Bitmap BtnConfigPixelDn
         {
             get
@@ -85,7 +81,6 @@ namespace Intel.Mobile.WiMAXCU.UI.CustomControls
             }
         }
 
-        static Bitmap _colsort_standard_left;
         public static Bitmap ColsortStandardLeft
         {
             get
@@ -131,7 +126,6 @@ namespace Intel.Mobile.WiMAXCU.UI.CustomControls
         /// AlertFrameRightPixel and FrameRightPixel therefore never return the same bitmap, even
         /// though the file names match.
         /// </summary>
-        static Bitmap _alertframe_bottom_left_corner;
         public static Bitmap AlertFrameBottomLeftCorner
         {
             get
@@ -145,7 +139,6 @@ namespace Intel.Mobile.WiMAXCU.UI.CustomControls
             }
         }
 
-        static Bitmap _alertframe_bottom_right_corner;
         public static Bitmap AlertFrameBottomRightCorner
         {
             get
@@ -156,7 +149,6 @@ namespace Intel.Mobile.WiMAXCU.UI.CustomControls
             }
         }
 
-        static Bitmap _alertframe_right_pixel;
         public static Bitmap AlertFrameRightPixel
         {
             get
@@ -169,7 +161,6 @@ namespace Intel.Mobile.WiMAXCU.UI.CustomControls
             }
         }
 
-        static Bitmap _alertframe_bottom_pixel;
         public static Bitmap AlertFrameBottomPixel
         {
             get
@@ -180,7 +171,6 @@ namespace Intel.Mobile.WiMAXCU.UI.CustomControls
             }
         }
 
-        static Bitmap _alertframe_left_pixel;
         public static Bitmap AlertFrameLeftPixel
         {
             get
@@ -191,7 +181,6 @@ namespace Intel.Mobile.WiMAXCU.UI.CustomControls
             }
         }
 
-        static Bitmap _alertframe_top_left_corner;
         public static Bitmap AlertFrameTopLeftCorner
         {
             get
@@ -202,7 +191,6 @@ namespace Intel.Mobile.WiMAXCU.UI.CustomControls
             }
         }
 
-        static Bitmap _alertframe_top_pixel;
         public static Bitmap AlertFrameTopPixel
         {
             get
@@ -213,7 +201,6 @@ namespace Intel.Mobile.WiMAXCU.UI.CustomControls
             }
         }
 
-        static Bitmap _alertframe_top_right_corner;
         public static Bitmap AlertFrameTopRightCorner
         {
             get
@@ -231,7 +218,6 @@ namespace Intel.Mobile.WiMAXCU.UI.CustomControls
         /// combination has its own field and property, and there is no lookup by string. A new
         /// variant therefore needs a new field, a new property and a matching embedded resource.
         /// </summary>
-        static Bitmap _btn_red_right_gry_roll_tab;
         public static Bitmap BtnRedRightGryRollTab
         {
             get
@@ -246,7 +232,6 @@ namespace Intel.Mobile.WiMAXCU.UI.CustomControls
         /// Properties here are not ordered by colour, piece or suffix, so find a variant by its
         /// name rather than by its position.
         /// </summary>
-        static Bitmap _btn_blue_mid_gry_roll;
         public static Bitmap BtnBlueMidGryRoll
         {
             get
@@ -257,7 +242,6 @@ namespace Intel.Mobile.WiMAXCU.UI.CustomControls
             }
         }
 
-        static Bitmap _btn_red_pixel_gry;
         public static Bitmap BtnRedPixelGry
         {
             get
@@ -268,7 +252,6 @@ namespace Intel.Mobile.WiMAXCU.UI.CustomControls
             }
         }
 
-        static Bitmap _btn_blue_mid_gry_tab;
         public static Bitmap BtnBlueMidGryTab
         {
             get
@@ -279,7 +262,6 @@ namespace Intel.Mobile.WiMAXCU.UI.CustomControls
             }
         }
 
-        static Bitmap _btn_red_right_gry_dn;
         public static Bitmap BtnRedRightGryDn
         {
             get
@@ -290,7 +272,6 @@ namespace Intel.Mobile.WiMAXCU.UI.CustomControls
             }
         }
 
-        static Bitmap _btn_blue_left_gry_tab;
         public static Bitmap BtnBlueLeftGryTab
         {
             get
@@ -305,7 +286,6 @@ namespace Intel.Mobile.WiMAXCU.UI.CustomControls
         /// BtnGreydLeftChrLan, BtnGreydMidChrLan, BtnGreydRightChrLan and BtnGreydPixelChrLan form
         /// one set spread through this list. When changing one, check the other three.
         /// </summary>
-        static Bitmap _btn_greyd_left_chr_lan;
         public static Bitmap BtnGreydLeftChrLan
         {
             get
@@ -316,7 +296,6 @@ namespace Intel.Mobile.WiMAXCU.UI.CustomControls
             }
         }
 
-        static Bitmap _btn_red_left_gry_dn;
         public static Bitmap BtnRedLeftGryDn
         {
             get
@@ -327,7 +306,6 @@ namespace Intel.Mobile.WiMAXCU.UI.CustomControls
             }
         }
 
-        static Bitmap _btn_blue_left_gry_roll;
         public static Bitmap BtnBlueLeftGryRoll
         {
             get
@@ -338,7 +316,6 @@ namespace Intel.Mobile.WiMAXCU.UI.CustomControls
             }
         }
 
-        static Bitmap _btn_grn_mid_gry_roll_tab;
         public static Bitmap BtnGrnMidGryRollTab
         {
             get
@@ -349,7 +326,6 @@ namespace Intel.Mobile.WiMAXCU.UI.CustomControls
             }
         }
 
-        static Bitmap _btn_grn_mid_gry_tab;
         public static Bitmap BtnGrnMidGryTab
         {
             get
@@ -360,7 +336,6 @@ namespace Intel.Mobile.WiMAXCU.UI.CustomControls
             }
         }
 
-        static Bitmap _btn_red_left_gry;
         public static Bitmap BtnRedLeftGry
         {
             get
@@ -371,7 +346,6 @@ namespace Intel.Mobile.WiMAXCU.UI.CustomControls
             }
         }
 
-        static Bitmap _btn_grn_right_gry_dn;
         public static Bitmap BtnGrnRightGryDn
         {
             get
@@ -382,7 +356,6 @@ namespace Intel.Mobile.WiMAXCU.UI.CustomControls
             }
         }
 
-        static Bitmap _btn_grn_left_gry;
         public static Bitmap BtnGrnLeftGry
         {
             get
@@ -393,7 +366,6 @@ namespace Intel.Mobile.WiMAXCU.UI.CustomControls
             }
         }
 
-        static Bitmap _btn_red_pixel_gry_dn;
         public static Bitmap BtnRedPixelGryDn
         {
             get
@@ -408,7 +380,6 @@ namespace Intel.Mobile.WiMAXCU.UI.CustomControls
         /// The _dn_tab form is a separate resource from _dn, with its own field. Loading one leaves
         /// the other unloaded.
         /// </summary>
-        static Bitmap _btn_red_pixel_gry_dn_tab;
         public static Bitmap BtnRedPixelGryDnTab
         {
             get
@@ -419,7 +390,6 @@ namespace Intel.Mobile.WiMAXCU.UI.CustomControls
             }
         }
 
-        static Bitmap _btn_red_mid_gry_tab;
         public static Bitmap BtnRedMidGryTab
         {
             get
@@ -430,7 +400,6 @@ namespace Intel.Mobile.WiMAXCU.UI.CustomControls
             }
         }
 
-        static Bitmap _btn_greyd_mid_chr_lan;
         public static Bitmap BtnGreydMidChrLan
         {
             get
@@ -441,7 +410,6 @@ namespace Intel.Mobile.WiMAXCU.UI.CustomControls
             }
         }
 
-        static Bitmap _btn_blue_pixel_gry_dn;
         public static Bitmap BtnBluePixelGryDn
         {
             get
@@ -452,7 +420,6 @@ namespace Intel.Mobile.WiMAXCU.UI.CustomControls
             }
         }
 
-        static Bitmap _btn_grn_pixel_gry_roll_tab;
         public static Bitmap BtnGrnPixelGryRollTab
         {
             get
@@ -463,7 +430,6 @@ namespace Intel.Mobile.WiMAXCU.UI.CustomControls
             }
         }
 
-        static Bitmap _btn_blue_left_gry;
         public static Bitmap BtnBlueLeftGry
         {
             get
@@ -474,7 +440,6 @@ namespace Intel.Mobile.WiMAXCU.UI.CustomControls
             }
         }
 
-        static Bitmap _btn_red_mid_gry_roll;
         public static Bitmap BtnRedMidGryRoll
         {
             get
@@ -485,7 +450,6 @@ namespace Intel.Mobile.WiMAXCU.UI.CustomControls
             }
         }
 
-        static Bitmap _btn_blue_pixel_gry_roll_tab;
         public static Bitmap BtnBluePixelGryRollTab
         {
             get
@@ -496,7 +460,6 @@ namespace Intel.Mobile.WiMAXCU.UI.CustomControls
             }
         }
 
-        static Bitmap _btn_grn_right_gry_roll_tab;
         public static Bitmap BtnGrnRightGryRollTab
         {
             get
@@ -507,7 +470,6 @@ namespace Intel.Mobile.WiMAXCU.UI.CustomControls
             }
         }
 
-        static Bitmap _btn_blue_right_gry;
         public static Bitmap BtnBlueRightGry
         {
             get
@@ -518,7 +480,6 @@ namespace Intel.Mobile.WiMAXCU.UI.CustomControls
             }
         }
 
-        static Bitmap _btn_red_right_gry_tab;
         public static Bitmap BtnRedRightGryTab
         {
             get
@@ -529,7 +490,6 @@ namespace Intel.Mobile.WiMAXCU.UI.CustomControls
             }
         }
 
-        static Bitmap _btn_red_left_gry_roll_tab;
         public static Bitmap BtnRedLeftGryRollTab
         {
             get
@@ -540,7 +500,6 @@ namespace Intel.Mobile.WiMAXCU.UI.CustomControls
             }
         }
 
-        static Bitmap _btn_blue_mid_gry;
         public static Bitmap BtnBlueMidGry
         {
             get
@@ -551,7 +510,6 @@ namespace Intel.Mobile.WiMAXCU.UI.CustomControls
             }
         }
 
-        static Bitmap _btn_red_pixel_gry_roll_tab;
         public static Bitmap BtnRedPixelGryRollTab
         {
             get
@@ -562,7 +520,6 @@ namespace Intel.Mobile.WiMAXCU.UI.CustomControls
             }
         }
 
-        static Bitmap _btn_red_mid_gry_dn;
         public static Bitmap BtnRedMidGryDn
         {
             get
@@ -573,7 +530,6 @@ namespace Intel.Mobile.WiMAXCU.UI.CustomControls
             }
         }
 
-        static Bitmap _btn_blue_pixel_gry_dn_tab;
         public static Bitmap BtnBluePixelGryDnTab
         {
             get
@@ -584,7 +540,6 @@ namespace Intel.Mobile.WiMAXCU.UI.CustomControls
             }
         }
 
-        static Bitmap _btn_grn_right_gry;
         public static Bitmap BtnGrnRightGry
         {
             get
@@ -595,7 +550,6 @@ namespace Intel.Mobile.WiMAXCU.UI.CustomControls
             }
         }
 
-        static Bitmap _btn_blue_left_gry_dn;
         public static Bitmap BtnBlueLeftGryDn
         {
             get
@@ -606,7 +560,6 @@ namespace Intel.Mobile.WiMAXCU.UI.CustomControls
             }
         }
 
-        static Bitmap _btn_blue_right_gry_roll_tab;
         public static Bitmap BtnBlueRightGryRollTab
         {
             get
@@ -617,7 +570,6 @@ namespace Intel.Mobile.WiMAXCU.UI.CustomControls
             }
         }
 
-        static Bitmap _btn_grn_pixel_gry;
         public static Bitmap BtnGrnPixelGry
         {
             get
@@ -628,7 +580,6 @@ namespace Intel.Mobile.WiMAXCU.UI.CustomControls
             }
         }
 
-        static Bitmap _btn_blue_left_gry_roll_tab;
         public static Bitmap BtnBlueLeftGryRollTab
         {
             get
@@ -639,7 +590,6 @@ namespace Intel.Mobile.WiMAXCU.UI.CustomControls
             }
         }
 
-        static Bitmap _btn_red_mid_gry;
         public static Bitmap BtnRedMidGry
         {
             get
@@ -650,7 +600,6 @@ namespace Intel.Mobile.WiMAXCU.UI.CustomControls
             }
         }
 
-        static Bitmap _btn_grn_mid_gry;
         public static Bitmap BtnGrnMidGry
         {
             get
@@ -661,7 +610,6 @@ namespace Intel.Mobile.WiMAXCU.UI.CustomControls
             }
         }
 
-        static Bitmap _btn_blue_right_gry_tab;
         public static Bitmap BtnBlueRightGryTab
         {
             get
@@ -672,7 +620,6 @@ namespace Intel.Mobile.WiMAXCU.UI.CustomControls
             }
         }
 
-        static Bitmap _btn_blue_pixel_gry_roll;
         public static Bitmap BtnBluePixelGryRoll
         {
             get
@@ -683,7 +630,6 @@ namespace Intel.Mobile.WiMAXCU.UI.CustomControls
             }
         }
 
-        static Bitmap _btn_blue_mid_gry_dn_tab;
         public static Bitmap BtnBlueMidGryDnTab
         {
             get
@@ -694,7 +640,6 @@ namespace Intel.Mobile.WiMAXCU.UI.CustomControls
             }
         }
 
-        static Bitmap _btn_grn_mid_gry_dn_tab;
         public static Bitmap BtnGrnMidGryDnTab
         {
             get
@@ -705,7 +650,6 @@ namespace Intel.Mobile.WiMAXCU.UI.CustomControls
             }
         }
 
-        static Bitmap _btn_red_mid_gry_dn_tab;
         public static Bitmap BtnRedMidGryDnTab
         {
             get
@@ -716,7 +660,6 @@ namespace Intel.Mobile.WiMAXCU.UI.CustomControls
             }
         }
 
-        static Bitmap _btn_grn_left_gry_roll_tab;
         public static Bitmap BtnGrnLeftGryRollTab
         {
             get
@@ -727,7 +670,6 @@ namespace Intel.Mobile.WiMAXCU.UI.CustomControls
             }
         }
 
-        static Bitmap _btn_red_left_gry_tab;
         public static Bitmap BtnRedLeftGryTab
         {
             get
@@ -738,7 +680,6 @@ namespace Intel.Mobile.WiMAXCU.UI.CustomControls
             }
         }
 
-        static Bitmap _btn_blue_left_gry_dn_tab;
         public static Bitmap BtnBlueLeftGryDnTab
         {
             get
@@ -749,7 +690,6 @@ namespace Intel.Mobile.WiMAXCU.UI.CustomControls
             }
         }
 
-        static Bitmap _btn_grn_left_gry_tab;
         public static Bitmap BtnGrnLeftGryTab
         {
             get
@@ -760,7 +700,6 @@ namespace Intel.Mobile.WiMAXCU.UI.CustomControls
             }
         }
 
-        static Bitmap _btn_blue_right_gry_dn_tab;
         public static Bitmap BtnBlueRightGryDnTab
         {
             get
@@ -771,7 +710,6 @@ namespace Intel.Mobile.WiMAXCU.UI.CustomControls
             }
         }
 
-        static Bitmap _btn_grn_left_gry_dn_tab;
         public static Bitmap BtnGrnLeftGryDnTab
         {
             get
@@ -782,7 +720,6 @@ namespace Intel.Mobile.WiMAXCU.UI.CustomControls
             }
         }
 
-        static Bitmap _btn_red_pixel_gry_roll;
         public static Bitmap BtnRedPixelGryRoll
         {
             get
@@ -793,7 +730,6 @@ namespace Intel.Mobile.WiMAXCU.UI.CustomControls
             }
         }
 
-        static Bitmap _btn_grn_mid_gry_roll;
         public static Bitmap BtnGrnMidGryRoll
         {
             get
@@ -804,7 +740,6 @@ namespace Intel.Mobile.WiMAXCU.UI.CustomControls
             }
         }
 
-        static Bitmap _btn_grn_mid_gry_dn;
         public static Bitmap BtnGrnMidGryDn
         {
             get
@@ -815,7 +750,6 @@ namespace Intel.Mobile.WiMAXCU.UI.CustomControls
             }
         }
 
-        static Bitmap _btn_blue_mid_gry_roll_tab;
         public static Bitmap BtnBlueMidGryRollTab
         {
             get
@@ -826,7 +760,6 @@ namespace Intel.Mobile.WiMAXCU.UI.CustomControls
             }
         }
 
-        static Bitmap _btn_blue_pixel_gry_tab;
         public static Bitmap BtnBluePixelGryTab
         {
             get
@@ -837,7 +770,6 @@ namespace Intel.Mobile.WiMAXCU.UI.CustomControls
             }
         }
 
-        static Bitmap _btn_blue_pixel_gry;
         public static Bitmap BtnBluePixelGry
         {
             get
@@ -848,7 +780,6 @@ namespace Intel.Mobile.WiMAXCU.UI.CustomControls
             }
         }
 
-        static Bitmap _btn_blue_mid_gry_dn;
         public static Bitmap BtnBlueMidGryDn
         {
             get
@@ -859,7 +790,6 @@ namespace Intel.Mobile.WiMAXCU.UI.CustomControls
             }
         }
 
-        static Bitmap _btn_grn_left_gry_dn;
         public static Bitmap BtnGrnLeftGryDn
         {
             get
@@ -870,7 +800,6 @@ namespace Intel.Mobile.WiMAXCU.UI.CustomControls
             }
         }
 
-        static Bitmap _btn_grn_pixel_gry_tab;
         public static Bitmap BtnGrnPixelGryTab
         {
             get
@@ -881,7 +810,6 @@ namespace Intel.Mobile.WiMAXCU.UI.CustomControls
             }
         }
 
-        static Bitmap _btn_red_left_gry_dn_tab;
         public static Bitmap BtnRedLeftGryDnTab
         {
             get
@@ -892,7 +820,6 @@ namespace Intel.Mobile.WiMAXCU.UI.CustomControls
             }
         }
 
-        static Bitmap _btn_red_left_gry_roll;
         public static Bitmap BtnRedLeftGryRoll
         {
             get
@@ -903,7 +830,6 @@ namespace Intel.Mobile.WiMAXCU.UI.CustomControls
             }
         }
 
-        static Bitmap _btn_greyd_right_chr_lan;
         public static Bitmap BtnGreydRightChrLan
         {
             get
@@ -914,7 +840,6 @@ namespace Intel.Mobile.WiMAXCU.UI.CustomControls
             }
         }
 
-        static Bitmap _btn_red_pixel_gry_tab;
         public static Bitmap BtnRedPixelGryTab
         {
             get
@@ -925,7 +850,6 @@ namespace Intel.Mobile.WiMAXCU.UI.CustomControls
             }
         }
 
-        static Bitmap _btn_blue_right_gry_dn;
         public static Bitmap BtnBlueRightGryDn
         {
             get
@@ -939,7 +863,6 @@ namespace Intel.Mobile.WiMAXCU.UI.CustomControls
         /// <summary>
         /// This is the last of the greyd chr_lan set that starts with BtnGreydLeftChrLan.
         /// </summary>
-        static Bitmap _btn_greyd_pixel_chr_lan;
         public static Bitmap BtnGreydPixelChrLan
         {
             get
