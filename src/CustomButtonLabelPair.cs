@@ -37,7 +37,7 @@ namespace Intel.Mobile.WiMAXCU.UI.CustomControls
 
         private IContainer      components;
         private Color _labelForeColor = Color.Black;
-		private String 			_labelText;
+		private String 			_labelText = String.Empty;
         private bool            _hasBeenScaled;
 
         protected bool          _labelBold;

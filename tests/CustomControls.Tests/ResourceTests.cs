@@ -1,0 +1,57 @@
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.Drawing;
+using System.Reflection;
+using Xunit;
+
+namespace Intel.Mobile.WiMAXCU.UI.CustomControls.Tests
+{
+    public class ResourceTests
+    {
+        // Job 26: every image, icon and list property of ImageHelper loads its resource.
+        [Fact]
+        public void EveryImageHelperPropertyLoadsItsResource()
+        {
+            List<string> failed = new List<string>();
+            int read = 0;
+            foreach (Type type in new[] { typeof(ImageHelper), typeof(ImageHelper.Unscaled) })
+            {
+                foreach (PropertyInfo property in type.GetProperties(BindingFlags.Public | BindingFlags.Static))
+                {
+                    try
+                    {
+                        object value = property.GetValue(null);
+                        ICollection list = value as ICollection;
+                        if (value == null || (list != null && list.Count == 0))
+                            failed.Add(type.Name + "." + property.Name);
+                        read++;
+                    }
+                    catch (TargetInvocationException e)
+                    {
+                        failed.Add(type.Name + "." + property.Name + ": " + e.InnerException.Message);
+                    }
+                }
+            }
+            Assert.Empty(failed);
+            Assert.True(read > 250, read.ToString());
+            Assert.Equal(8, ImageHelper.TraySearchingIcons.Count);
+            Assert.Equal(3, ImageHelper.TrayConnectingIcons.Count);
+            Assert.Equal(8, ImageHelper.SearchingLargeIcons.Count);
+            Assert.Equal(3, ImageHelper.ConnectingLargeIcons.Count);
+        }
+
+        // Job 29: the string and sizing tables give their values, and null for a missing key.
+        [Fact]
+        public void StringAndSizingTablesGiveTheirValuesAndNullForAMissingKey()
+        {
+            Assert.Equal("Close", CustomControlStringHelper.GetString("Close"));
+            Assert.Equal("Show network list", CustomControlStringHelper.GetString("ShowNetworkList"));
+            Assert.Equal("Off", CustomControlStringHelper.GetString("Off"));
+            Assert.Null(CustomControlStringHelper.GetString("NoSuchKey"));
+            Assert.Equal("75", CustomControlSizingAndSpacingHelper.GetString("CustomButtonPush_MinWidth"));
+            Assert.Equal("5", CustomControlSizingAndSpacingHelper.GetString("CustomRadioButtonGroup_YPadding"));
+            Assert.Null(CustomControlSizingAndSpacingHelper.GetString("NoSuchKey"));
+        }
+    }
+}
