@@ -145,7 +145,11 @@ namespace Intel.Mobile.WiMAXCU.UI.CustomControls
             }
         }
 
-        private void CustomInitializeComponents() { }
+        private void CustomInitializeComponents()
+        {
+            // Forwards a click on the inner button to ArrowButtonMouseUp subscribers.
+            ArrowButton.MouseUp += new MouseEventHandler(ArrowButton_MouseUp);
+        }
 
         /// <summary>
         /// Focus variants are set here too, which InitializeComponent leaves null. Any value other

@@ -8,7 +8,7 @@ namespace Intel.Mobile.WiMAXCU.UI.CustomControls
     [System.ComponentModel.ToolboxItem(true)]
     public class CustomComboBox : ComboBox
     {
-        private string m_SelectedText;
+        private string m_SelectedText = String.Empty;
 
         private bool m_HasFocus = false;
 

@@ -128,7 +128,7 @@ namespace Intel.Mobile.WiMAXCU.UI.CustomControls
                 // is round on two corners and square on the other two.
                 // The other form types have windows borders that are
                 // round on all four corners.
-                if ((_formType == FormTypeEnum.TaskTrayWithCloseBtn) || (_formType == FormTypeEnum.TaskTrayWithCloseBtn))
+                if ((_formType == FormTypeEnum.TaskTrayWithCloseBtn) || (_formType == FormTypeEnum.TaskTrayWithoutCloseBtn))
                     return ImageHelper.Unscaled.AlertFrameBottomLeftCorner;
                 else
                     return ImageHelper.Unscaled.FrameBottomLeftCorner;
@@ -143,7 +143,7 @@ namespace Intel.Mobile.WiMAXCU.UI.CustomControls
                 // is round on two corners and square on the other two.
                 // The other form types have windows borders that are
                 // round on all four corners.
-                if ((_formType == FormTypeEnum.TaskTrayWithCloseBtn) || (_formType == FormTypeEnum.TaskTrayWithCloseBtn))
+                if ((_formType == FormTypeEnum.TaskTrayWithCloseBtn) || (_formType == FormTypeEnum.TaskTrayWithoutCloseBtn))
                     return ImageHelper.Unscaled.AlertFrameBottomPixel;
                 else
                     return ImageHelper.Unscaled.FrameBottomPixel;
@@ -158,7 +158,7 @@ namespace Intel.Mobile.WiMAXCU.UI.CustomControls
                 // is round on two corners and square on the other two.
                 // The other form types have windows borders that are
                 // round on all four corners.
-                if ((_formType == FormTypeEnum.TaskTrayWithCloseBtn) || (_formType == FormTypeEnum.TaskTrayWithCloseBtn))
+                if ((_formType == FormTypeEnum.TaskTrayWithCloseBtn) || (_formType == FormTypeEnum.TaskTrayWithoutCloseBtn))
                     return ImageHelper.Unscaled.AlertFrameBottomRightCorner;
                 else
                     return ImageHelper.Unscaled.FrameBottomRightCorner;
@@ -173,7 +173,7 @@ namespace Intel.Mobile.WiMAXCU.UI.CustomControls
                 // is round on two corners and square on the other two.
                 // The other form types have windows borders that are
                 // round on all four corners.
-                if ((_formType == FormTypeEnum.TaskTrayWithCloseBtn) || (_formType == FormTypeEnum.TaskTrayWithCloseBtn))
+                if ((_formType == FormTypeEnum.TaskTrayWithCloseBtn) || (_formType == FormTypeEnum.TaskTrayWithoutCloseBtn))
                     return ImageHelper.AlertFrameLeftPixel;
                 else
                     return ImageHelper.FrameLeftPixel;
@@ -187,7 +187,7 @@ namespace Intel.Mobile.WiMAXCU.UI.CustomControls
                 // is round on two corners and square on the other two.
                 // The other form types have windows borders that are
                 // round on all four corners.
-                if ((_formType == FormTypeEnum.TaskTrayWithCloseBtn) || (_formType == FormTypeEnum.TaskTrayWithCloseBtn))
+                if ((_formType == FormTypeEnum.TaskTrayWithCloseBtn) || (_formType == FormTypeEnum.TaskTrayWithoutCloseBtn))
                     return ImageHelper.Unscaled.AlertFrameLeftPixel;
                 else
                     return ImageHelper.Unscaled.FrameLeftPixel;
@@ -202,7 +202,7 @@ namespace Intel.Mobile.WiMAXCU.UI.CustomControls
                 // is round on two corners and square on the other two.
                 // The other form types have windows borders that are
                 // round on all four corners.
-                if ((_formType == FormTypeEnum.TaskTrayWithCloseBtn) || (_formType == FormTypeEnum.TaskTrayWithCloseBtn))
+                if ((_formType == FormTypeEnum.TaskTrayWithCloseBtn) || (_formType == FormTypeEnum.TaskTrayWithoutCloseBtn))
                     return ImageHelper.Unscaled.AlertFrameRightPixel;
                 else
                     return ImageHelper.Unscaled.FrameRightPixel;
@@ -217,7 +217,7 @@ namespace Intel.Mobile.WiMAXCU.UI.CustomControls
                 // is round on two corners and square on the other two.
                 // The other form types have windows borders that are
                 // round on all four corners.
-                if ((_formType == FormTypeEnum.TaskTrayWithCloseBtn) || (_formType == FormTypeEnum.TaskTrayWithCloseBtn))
+                if ((_formType == FormTypeEnum.TaskTrayWithCloseBtn) || (_formType == FormTypeEnum.TaskTrayWithoutCloseBtn))
                     return ImageHelper.AlertFrameTopLeftCorner;
                 else
                     return ImageHelper.FrameTopLeftCorner;
@@ -231,7 +231,7 @@ namespace Intel.Mobile.WiMAXCU.UI.CustomControls
                 // is round on two corners and square on the other two.
                 // The other form types have windows borders that are
                 // round on all four corners.
-                if ((_formType == FormTypeEnum.TaskTrayWithCloseBtn) || (_formType == FormTypeEnum.TaskTrayWithCloseBtn))
+                if ((_formType == FormTypeEnum.TaskTrayWithCloseBtn) || (_formType == FormTypeEnum.TaskTrayWithoutCloseBtn))
                     return ImageHelper.Unscaled.AlertFrameTopLeftCorner;
                 else
                     return ImageHelper.Unscaled.FrameTopLeftCorner;
@@ -246,7 +246,7 @@ namespace Intel.Mobile.WiMAXCU.UI.CustomControls
                 // is round on two corners and square on the other two.
                 // The other form types have windows borders that are
                 // round on all four corners.
-                if ((_formType == FormTypeEnum.TaskTrayWithCloseBtn) || (_formType == FormTypeEnum.TaskTrayWithCloseBtn))
+                if ((_formType == FormTypeEnum.TaskTrayWithCloseBtn) || (_formType == FormTypeEnum.TaskTrayWithoutCloseBtn))
                     return ImageHelper.AlertFrameTopPixel;
                 else
                     return ImageHelper.FrameTopPixel;
@@ -260,7 +260,7 @@ namespace Intel.Mobile.WiMAXCU.UI.CustomControls
                 // is round on two corners and square on the other two.
                 // The other form types have windows borders that are
                 // round on all four corners.
-                if ((_formType == FormTypeEnum.TaskTrayWithCloseBtn) || (_formType == FormTypeEnum.TaskTrayWithCloseBtn))
+                if ((_formType == FormTypeEnum.TaskTrayWithCloseBtn) || (_formType == FormTypeEnum.TaskTrayWithoutCloseBtn))
                     return ImageHelper.Unscaled.AlertFrameTopPixel;
                 else
                     return ImageHelper.Unscaled.FrameTopPixel;
@@ -275,7 +275,7 @@ namespace Intel.Mobile.WiMAXCU.UI.CustomControls
                 // is round on two corners and square on the other two.
                 // The other form types have windows borders that are
                 // round on all four corners.
-                if ((_formType == FormTypeEnum.TaskTrayWithCloseBtn) || (_formType == FormTypeEnum.TaskTrayWithCloseBtn))
+                if ((_formType == FormTypeEnum.TaskTrayWithCloseBtn) || (_formType == FormTypeEnum.TaskTrayWithoutCloseBtn))
                     return ImageHelper.AlertFrameTopRightCorner;
                 else
                     return ImageHelper.FrameTopRightCorner;
@@ -289,7 +289,7 @@ namespace Intel.Mobile.WiMAXCU.UI.CustomControls
                 // is round on two corners and square on the other two.
                 // The other form types have windows borders that are
                 // round on all four corners.
-                if ((_formType == FormTypeEnum.TaskTrayWithCloseBtn) || (_formType == FormTypeEnum.TaskTrayWithCloseBtn))
+                if ((_formType == FormTypeEnum.TaskTrayWithCloseBtn) || (_formType == FormTypeEnum.TaskTrayWithoutCloseBtn))
                     return ImageHelper.Unscaled.AlertFrameTopRightCorner;
                 else
                     return ImageHelper.Unscaled.FrameTopRightCorner;
@@ -304,7 +304,7 @@ namespace Intel.Mobile.WiMAXCU.UI.CustomControls
                 // is round on two corners and square on the other two.
                 // The other form types have windows borders that are
                 // round on all four corners.
-                if ((_formType == FormTypeEnum.TaskTrayWithCloseBtn) || (_formType == FormTypeEnum.TaskTrayWithCloseBtn))
+                if ((_formType == FormTypeEnum.TaskTrayWithCloseBtn) || (_formType == FormTypeEnum.TaskTrayWithoutCloseBtn))
                     return ImageHelper.AlertBtnClose;
                 else
                     return ImageHelper.BtnClose;
@@ -318,7 +318,7 @@ namespace Intel.Mobile.WiMAXCU.UI.CustomControls
                 // is round on two corners and square on the other two.
                 // The other form types have windows borders that are
                 // round on all four corners.
-                if ((_formType == FormTypeEnum.TaskTrayWithCloseBtn) || (_formType == FormTypeEnum.TaskTrayWithCloseBtn))
+                if ((_formType == FormTypeEnum.TaskTrayWithCloseBtn) || (_formType == FormTypeEnum.TaskTrayWithoutCloseBtn))
                     return ImageHelper.Unscaled.AlertBtnClose;
                 else
                     return ImageHelper.Unscaled.BtnClose;
@@ -332,7 +332,7 @@ namespace Intel.Mobile.WiMAXCU.UI.CustomControls
                 // is round on two corners and square on the other two.
                 // The other form types have windows borders that are
                 // round on all four corners.
-                if ((_formType == FormTypeEnum.TaskTrayWithCloseBtn) || (_formType == FormTypeEnum.TaskTrayWithCloseBtn))
+                if ((_formType == FormTypeEnum.TaskTrayWithCloseBtn) || (_formType == FormTypeEnum.TaskTrayWithoutCloseBtn))
                     return ImageHelper.Unscaled.AlertBtnCloseDn;
                 else
                     return ImageHelper.Unscaled.BtnCloseDn;
@@ -347,7 +347,7 @@ namespace Intel.Mobile.WiMAXCU.UI.CustomControls
                 // is round on two corners and square on the other two.
                 // The other form types have windows borders that are
                 // round on all four corners.
-                if ((_formType == FormTypeEnum.TaskTrayWithCloseBtn) || (_formType == FormTypeEnum.TaskTrayWithCloseBtn))
+                if ((_formType == FormTypeEnum.TaskTrayWithCloseBtn) || (_formType == FormTypeEnum.TaskTrayWithoutCloseBtn))
                     return ImageHelper.Unscaled.AlertBtnCloseRoll;
                 else
                     return ImageHelper.Unscaled.BtnCloseRoll;
@@ -1002,6 +1002,7 @@ namespace Intel.Mobile.WiMAXCU.UI.CustomControls
             if (closeOver && _closePress && e.Button == MouseButtons.Left)
             {
                 Close();
+                return;
             }
 
             if (minimizeOver && _minimizePress && e.Button == MouseButtons.Left)

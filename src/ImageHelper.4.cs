@@ -100,9 +100,9 @@ namespace Intel.Mobile.WiMAXCU.UI.CustomControls
         {
             get
             {
-                if (_btnRadioFullRoll == null)
-                    _btnRadioFullRoll = new BitmapScaler(GetExecutingType(), "Resources.RadioButtons.btn_radio_full_roll.png");
-                return _btnRadioFullRoll;
+                if (_btn_radio_full_roll == null)
+                    _btn_radio_full_roll = new BitmapScaler(GetExecutingType(), "Resources.RadioButtons.btn_radio_full_roll.png");
+                return _btn_radio_full_roll;
             }
         }
         
@@ -111,9 +111,9 @@ namespace Intel.Mobile.WiMAXCU.UI.CustomControls
         {
             get
             {
-                if (_btnConfigPixelRoll == null)
-                    _btnConfigPixelRoll = new BitmapScaler(GetExecutingType(), "Resources.MediaButtons.btn_config_pixel_roll.png");
-                return _btnConfigPixelRoll;
+                if (_btn_config_pixel_roll == null)
+                    _btn_config_pixel_roll = new BitmapScaler(GetExecutingType(), "Resources.MediaButtons.btn_config_pixel_roll.png");
+                return _btn_config_pixel_roll;
             }
         }
 

@@ -41,6 +41,40 @@ namespace Intel.Mobile.WiMAXCU.UI.CustomControls.Tests
             Assert.Equal(3, ImageHelper.ConnectingLargeIcons.Count);
         }
 
+        // Job 26: Dispose releases the loaded images and skips those never loaded.
+        [Fact]
+        public void DisposeReleasesTheLoadedImagesOnly()
+        {
+            EmptyTheImageCache();
+            Bitmap[] loaded = { ImageHelper.BtnHelp, ImageHelper.BtnRadioFullRoll, ImageHelper.Unscaled.BtnClose };
+            try
+            {
+                new ImageHelper().Dispose();
+                new ImageHelper.Unscaled().Dispose();
+                foreach (Bitmap bitmap in loaded)
+                {
+                    Assert.Throws<ArgumentException>(() => bitmap.Width);
+                }
+            }
+            finally
+            {
+                EmptyTheImageCache();
+            }
+        }
+
+        // The cache is static and would hand disposed images to later tests.
+        private static void EmptyTheImageCache()
+        {
+            foreach (Type type in new[] { typeof(ImageHelper), typeof(ImageHelper.Unscaled) })
+            {
+                foreach (FieldInfo field in type.GetFields(BindingFlags.Static | BindingFlags.NonPublic))
+                {
+                    if (field.FieldType == typeof(Bitmap) || field.FieldType == typeof(Icon))
+                        field.SetValue(null, null);
+                }
+            }
+        }
+
         // Job 29: the string and sizing tables give their values, and null for a missing key.
         [Fact]
         public void StringAndSizingTablesGiveTheirValuesAndNullForAMissingKey()
