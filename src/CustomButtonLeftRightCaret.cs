@@ -20,6 +20,11 @@ namespace Intel.Mobile.WiMAXCU.UI.CustomControls
         #endregion
 
         /// <summary>
+        /// Made on first use and kept, so the ToolTip getter reads the text the setter gave.
+        /// </summary>
+        private ToolTip _toolTip = null;
+
+        /// <summary>
         /// The default is Left, but the resource bitmaps stay in place until Direction is assigned,
         /// because only its setter calls SwapBitmaps.
         /// </summary>
@@ -109,7 +114,7 @@ namespace Intel.Mobile.WiMAXCU.UI.CustomControls
                 {
                     components = new Container();
                 }
-                ToolTip theToolTip = new ToolTip(components);
+                ToolTip theToolTip = _toolTip ?? (_toolTip = new ToolTip(components));
                 return theToolTip.GetToolTip(CaretButton);
             }
             set
@@ -118,7 +123,7 @@ namespace Intel.Mobile.WiMAXCU.UI.CustomControls
                 {
                     components = new Container();
                 }
-                ToolTip theToolTip = new ToolTip(components);
+                ToolTip theToolTip = _toolTip ?? (_toolTip = new ToolTip(components));
                 // ShowAlways lets the tip appear even while the owning form is not the active
                 // window.
                 theToolTip.ShowAlways = true;

@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 using System.Drawing;
-using System.Windows.Forms;
 using Intel.Mobile.WiMAXCU.Common;
 using Xunit;
 
@@ -10,14 +9,6 @@ namespace Intel.Mobile.WiMAXCU.UI.CustomControls.Tests
 {
     public class CommonTests
     {
-        private class RecordingPanel : Panel, IScalable
-        {
-            public static List<string> Calls = new List<string>();
-
-            public void DoPrescalingWork() { Calls.Add(Name + ".pre"); }
-            public void DoPostScalingWork() { Calls.Add(Name + ".post"); }
-        }
-
         [Fact]
         public void ScaleAndUnscaleRoundTripAtTheRunningDpi()
         {
@@ -52,14 +43,14 @@ namespace Intel.Mobile.WiMAXCU.UI.CustomControls.Tests
         [Fact]
         public void ScaleControlHierarchyScalesChildrenBetweenTheHooks()
         {
-            RecordingPanel.Calls.Clear();
-            RecordingPanel parent = new RecordingPanel { Name = "parent", Location = new Point(5, 6), Size = new Size(200, 100) };
-            RecordingPanel child = new RecordingPanel { Name = "child", Location = new Point(10, 20), Size = new Size(30, 40) };
+            ScalableProbe.Calls.Clear();
+            ScalableProbe parent = new ScalableProbe { Name = "parent", Location = new Point(5, 6), Size = new Size(200, 100) };
+            ScalableProbe child = new ScalableProbe { Name = "child", Location = new Point(10, 20), Size = new Size(30, 40) };
             parent.Controls.Add(child);
 
             ScalingUtils.ScaleControlHierarchy(parent);
 
-            Assert.Equal(new[] { "parent.pre", "child.pre", "child.post", "parent.post" }, RecordingPanel.Calls);
+            Assert.Equal(new[] { "parent.pre", "child.pre", "child.post", "parent.post" }, ScalableProbe.Calls);
             Assert.Equal(new Point(DPIUtils.ScaleX(10), DPIUtils.ScaleY(20)), child.Location);
             Assert.Equal(new Size(DPIUtils.ScaleX(30), DPIUtils.ScaleY(40)), child.Size);
             Assert.Equal(new Size(DPIUtils.ScaleX(200), DPIUtils.ScaleY(100)), parent.Size);

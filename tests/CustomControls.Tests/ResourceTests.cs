@@ -9,7 +9,8 @@ namespace Intel.Mobile.WiMAXCU.UI.CustomControls.Tests
 {
     public class ResourceTests
     {
-        // Job 26: every image, icon and list property of ImageHelper loads its resource.
+        // Job 26: every image, icon and list property of ImageHelper loads its resource;
+        // ImagesAreSame compares.
         [Fact]
         public void EveryImageHelperPropertyLoadsItsResource()
         {
@@ -39,9 +40,16 @@ namespace Intel.Mobile.WiMAXCU.UI.CustomControls.Tests
             Assert.Equal(3, ImageHelper.TrayConnectingIcons.Count);
             Assert.Equal(8, ImageHelper.SearchingLargeIcons.Count);
             Assert.Equal(3, ImageHelper.ConnectingLargeIcons.Count);
+
+            Bitmap grey = ImageHelper.BtnHelp;
+            Assert.True(ImageHelper.ImagesAreSame(null, null));
+            Assert.False(ImageHelper.ImagesAreSame(grey, null));
+            Assert.True(ImageHelper.ImagesAreSame(grey, ImageHelper.BtnHelpRoll));
+            Assert.False(ImageHelper.ImagesAreSame(grey, UI.Solid(Color.Red)));
+            Assert.False(ImageHelper.ImagesAreSame(grey, UI.Solid(UI.Placeholder, 16, 8)));
         }
 
-        // Job 26: Dispose releases the loaded images and skips those never loaded.
+        // Dispose releases the loaded images and skips those never loaded.
         [Fact]
         public void DisposeReleasesTheLoadedImagesOnly()
         {
