@@ -1,7 +1,6 @@
 using System;
 using System.Drawing;
 using System.Windows.Forms;
-using Intel.Mobile.WiMAXCU.Common;
 using Xunit;
 
 namespace Intel.Mobile.WiMAXCU.UI.CustomControls.Tests
