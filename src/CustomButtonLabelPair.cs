@@ -323,14 +323,14 @@ namespace Intel.Mobile.WiMAXCU.UI.CustomControls
             if (fontToUse != null)
             {
                 // Get string size
-                SizeF stringSize = e.Graphics.MeasureString(_labelText, fontToUse);
+                string[] linesToDraw = GetLinesToDraw();
+                SizeF stringSize = e.Graphics.MeasureString(String.Join("\n", linesToDraw), fontToUse);
 
                 // Vertically center the text
                 int topOfTextBlock, renderingTopOfTextBlock;
-                // The block is centred on the size of the whole unsplit text; for example Height
-                // 40 and text height 13 give 13.
-                topOfTextBlock = renderingTopOfTextBlock = (int)(Height - stringSize.Height) / 2;
-                string[] linesToDraw = GetLinesToDraw();
+                // The block is centred on the height of the drawn lines and the spacing between
+                // them; for example Height 40 and one line 13 high give 13.
+                topOfTextBlock = renderingTopOfTextBlock = (int)(Height - stringSize.Height - _vertPixelsBetweenLinesOfText * Math.Max(linesToDraw.Length - 1, 0)) / 2;
                 int widestDrawnLine = 0;
 
                 SolidBrush brushTextForeColor = null;

@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Drawing;
+using System.Linq;
 using System.Windows.Forms;
 using Intel.Mobile.WiMAXCU.Common;
 using Xunit;
@@ -155,6 +156,16 @@ namespace Intel.Mobile.WiMAXCU.UI.CustomControls.Tests
             Assert.Equal(new[] { "Connect to", "network" }, UI.Call(pair, "GetLinesToDraw"));
             pair.ResizeMe();
             Assert.True(pair.Height > oneLineHeight);
+            // Painted on a bitmap twice the pair's height, no text may fall below the pair, and
+            // the block starts near the top.
+            Bitmap tall = new Bitmap(pair.Width, pair.Height * 2);
+            using (Graphics g = Graphics.FromImage(tall))
+            {
+                UI.Raise(pair, "OnPaint", new PaintEventArgs(g, pair.ClientRectangle));
+            }
+            List<int> inkedRows = Enumerable.Range(0, tall.Height).Where(y => Enumerable.Range(19, pair.Width - 19).Any(x => tall.GetPixel(x, y).A > 0)).ToList();
+            Assert.True(inkedRows.Last() < pair.Height);
+            Assert.True(inkedRows.First() < pair.Height / 4);
             pair.Text = "Connect";
             Assert.Equal(new[] { "Connect" }, UI.Call(pair, "GetLinesToDraw"));
             pair.Text = "Connect ";

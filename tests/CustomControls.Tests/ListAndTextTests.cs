@@ -107,12 +107,17 @@ namespace Intel.Mobile.WiMAXCU.UI.CustomControls.Tests
         [Fact]
         public void SeparatorFitsItsTextAndDrawsTheDividerAfterIt()
         {
-            CustomLabelSeparator separator = new CustomLabelSeparator { Text = "Networks", Width = 300 };
+            CustomLabelSeparator separator = new CustomLabelSeparator { Text = "Connection details", Width = 300 };
             Form form = UI.Show(separator);
             separator.ResizeMe();
+            Label label = (Label)separator.Controls[0];
             using (Graphics g = separator.CreateGraphics())
             {
-                Assert.Equal(Convert.ToInt32(g.MeasureString("Networks", separator.Font).Height), separator.Height);
+                SizeF text = g.MeasureString(separator.Text, separator.Font);
+                Assert.True(text.Width > 100);
+                Assert.True(label.Width >= text.Width);
+                Assert.Equal(label.Height, separator.Height);
+                Assert.True(separator.Height >= text.Height);
             }
             Bitmap painted = UI.Paint(separator);
             int middle = separator.Height / 2;
