@@ -70,6 +70,10 @@ namespace Intel.Mobile.WiMAXCU.UI.CustomControls
             {
                 components.Dispose();
             }
+            if (disposing)
+            {
+                _tt.Dispose();
+            }
             base.Dispose(disposing);
         }
 
@@ -267,7 +271,8 @@ namespace Intel.Mobile.WiMAXCU.UI.CustomControls
 
 			if(Enabled == false)
 			{
-				bitmap = BitmapDisabled;
+				// Without a disabled bitmap the normal one is drawn.
+				bitmap = BitmapDisabled != null ? BitmapDisabled : BitmapNormal;
 			}
             else if (_hasFocus == true && DrawFocusRectangle == false && BitmapNormalFocus != null
                 && BitmapPressedFocus != null && BitmapRolloverFocus != null)
@@ -325,8 +330,12 @@ namespace Intel.Mobile.WiMAXCU.UI.CustomControls
         /// <param name="e"></param>
         protected override void OnLocationChanged(EventArgs e)
         {
-            Visible = false;
-            Visible = true;
+            // A hidden button stays hidden.
+            if (Visible == true)
+            {
+                Visible = false;
+                Visible = true;
+            }
 
             base.OnLocationChanged(e);
         }

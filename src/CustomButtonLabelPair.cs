@@ -414,7 +414,8 @@ namespace Intel.Mobile.WiMAXCU.UI.CustomControls
 
             if (Enabled == false)
             {
-                bitmap = _bitmapDisabled;
+                // Without a disabled bitmap the normal one is drawn.
+                bitmap = _bitmapDisabled != null ? _bitmapDisabled : _bitmapNormal;
             }
             else if (_pressed == true && _mouseOverButton == true)
             {

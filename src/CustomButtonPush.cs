@@ -471,7 +471,8 @@ namespace Intel.Mobile.WiMAXCU.UI.CustomControls
 
                 if (this is CustomButtonPushDropDown)
                 {
-                    xLoc = (clientRect.Width - textLength - CustomButtonPushDropDown.ExtraSpace) / 2;
+                    // clientRect is at real size, so the extra space is scaled to match.
+                    xLoc = (clientRect.Width - textLength - DPIUtils.ScaleX(CustomButtonPushDropDown.ExtraSpace)) / 2;
                 }
 
                 using (SolidBrush brush = new SolidBrush(Color.White))

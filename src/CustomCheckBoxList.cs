@@ -108,7 +108,13 @@ namespace Intel.Mobile.WiMAXCU.UI.CustomControls
                 // Checked
                 stateImageList.Images.Add(ImageHelper.BtnCheckboxFull);
             }
+            ImageList oldStateImageList = ListViewControl.StateImageList;
             ListViewControl.StateImageList = stateImageList;
+            // The replaced list is released once the ListView no longer uses it.
+            if (oldStateImageList != null)
+            {
+                oldStateImageList.Dispose();
+            }
         }
 
         public void ResizeMe()

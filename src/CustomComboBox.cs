@@ -46,6 +46,7 @@ namespace Intel.Mobile.WiMAXCU.UI.CustomControls
                 m_HighlightTextBrush.Dispose();
                 m_HighlightBrush.Dispose();
                 m_WindowTextBrush.Dispose();
+                m_GrayTextBrush.Dispose();
                 m_WindowBrush.Dispose();
             }
             base.Dispose(disposing);

@@ -1285,13 +1285,14 @@ namespace Intel.Mobile.WiMAXCU.UI.CustomControls
         protected void ScaleMe()
         {
             bool bResizable = Resizable;
-            // Resizable is turned on before scaling and remains on afterwards.
+            // Resizable is turned on while scaling and set back to its saved value afterwards.
             Resizable = true;
             ScalingUtils.ScaleControlSize(this);
             foreach (System.Windows.Forms.Control control in this.Controls)
             {
                 ScalingUtils.ScaleControlHierarchy(control);
             }
+            Resizable = bResizable;
         }
     }
 }

@@ -269,9 +269,9 @@ namespace Intel.Mobile.WiMAXCU.UI.CustomControls
 
                 // Preserve selection when text is updated
                 bool restoreSelection = false;
-                // Assigning Text drops the selection. If anything was selected, the whole text is
-                // reselected rather than the old range.
-                if (_textBox.SelectedText.Length > 0)
+                // Assigning Text drops the selection. If anything was selected when the text
+                // changes, the whole new text is reselected rather than the old range.
+                if (_textBox.SelectedText.Length > 0 && Text != _textBox.Text)
                     restoreSelection = true;
 
                 // This runs on every paint, so the text is only assigned when it differs.

@@ -79,7 +79,9 @@ namespace Intel.Mobile.WiMAXCU.UI.CustomControls
         /// <param name="e"></param>
         protected override void OnPaint( PaintEventArgs e )
         {
-            using (Graphics g = e.Graphics)
+            // The Graphics belongs to the caller and is passed on to the Paint handlers, so it is
+            // not disposed here.
+            Graphics g = e.Graphics;
             {
                 Rectangle rect = this.ClientRectangle;
 

@@ -408,13 +408,23 @@ namespace Intel.Mobile.WiMAXCU.UI.CustomControls
 		#region Private Helpers
 		private void AddRadioButtons()
 		{
+			// The old buttons are disposed once they are removed.
+			Control[] oldButtons = new Control[ this.Controls.Count ];
+			this.Controls.CopyTo( oldButtons, 0 );
 			this.Controls.Clear();
+			foreach ( Control oldButton in oldButtons )
+			{
+				oldButton.Dispose();
+			}
 
 			foreach ( string txt in _labels )
 			{
 				CustomRadioButton b = new CustomRadioButton();
 				b.MultiLine = _multiLine;
 				b.Text = txt;
+				// The stored selection is checked again on the new buttons, before the handler is
+				// attached, so no SelectionChanged is raised.
+				b.Checked = ( this.Controls.Count == _selectedIndex );
 				b.Selected += new CustomRadioButton.CheckChangedDelegate( OnSelected );
 				this.Controls.Add( b );
 			}

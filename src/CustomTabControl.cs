@@ -70,10 +70,10 @@ namespace Intel.Mobile.WiMAXCU.UI.CustomControls
 			//have to move embeded control always to 0,0
 			if( tabPage.Controls.Count > 0 )
 			{
-				// Only the first child control is placed, and it is sized to this whole control
-				// rather than to the page.
+				// Only the first child control is placed, and it is sized to the page area that
+				// the tab control gives its pages.
 				tabPage.Controls[ 0 ].Location = new Point( 0, 0 );
-				tabPage.Controls[ 0 ].Size = Size;
+				tabPage.Controls[ 0 ].Size = DisplayRectangle.Size;
 			}
 
 			Controls.Add( tabPage );

@@ -15,7 +15,8 @@ namespace Intel.Mobile.WiMAXCU.UI.CustomControls
         #region Button - btn
         /// <summary>
         /// Each property below follows one rule: the first read builds the image from an embedded
-        /// resource and stores it in a static field, and every later read returns that same object.
+        /// resource and stores it in a static field, and every later read returns that same object
+        /// until Dispose clears the field.
         /// Because the fields are static, the cache belongs to the class rather than to any
         /// ImageHelper instance, and all controls share it.
         /// </summary>

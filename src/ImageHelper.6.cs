@@ -44,165 +44,165 @@ namespace Intel.Mobile.WiMAXCU.UI.CustomControls {
                         // The images do not depend on one another, so the order of these calls
                         // means nothing. Each cached field needs a line here, or its bitmap is
                         // never released through Dispose.
-                        if (_frame_left_pixel != null) _frame_left_pixel.Dispose();
-                        if (_frame_bottom_right_corner != null) _frame_bottom_right_corner.Dispose();
-                        if (_btn_minimize_roll != null) _btn_minimize_roll.Dispose();
-                        if (_btn_close_roll != null) _btn_close_roll.Dispose();
-                        if (_alert_btn_close_roll != null) _alert_btn_close_roll.Dispose();
-                        if (_btn_minimize != null) _btn_minimize.Dispose();
-                        if (_frame_top_left_corner != null) _frame_top_left_corner.Dispose();
-                        if (_frame_bottom_pixel != null) _frame_bottom_pixel.Dispose();
-                        if (_frame_bottom_left_corner != null) _frame_bottom_left_corner.Dispose();
-                        if (_btn_close != null) _btn_close.Dispose();
-                        if (_alert_btn_close != null) _alert_btn_close.Dispose();
-                        if (_btn_close_dn != null) _btn_close_dn.Dispose();
-                        if (_alert_btn_close_dn != null) _alert_btn_close_dn.Dispose();
-                        if (_frame_top_right_corner != null) _frame_top_right_corner.Dispose();
-                        if (_btn_minimize_dn != null) _btn_minimize_dn.Dispose();
-                        if (_frame_right_pixel != null) _frame_right_pixel.Dispose();
-                        if (_frame_top_pixel != null) _frame_top_pixel.Dispose();
-                        if (_alertframe_bottom_left_corner != null) _alertframe_bottom_left_corner.Dispose();
-                        if (_alertframe_bottom_right_corner != null) _alertframe_bottom_right_corner.Dispose();
-                        if (_alertframe_right_pixel != null) _alertframe_right_pixel.Dispose();
-                        if (_alertframe_bottom_pixel != null) _alertframe_bottom_pixel.Dispose();
-                        if (_alertframe_left_pixel != null) _alertframe_left_pixel.Dispose();
-                        if (_alertframe_top_left_corner != null) _alertframe_top_left_corner.Dispose();
-                        if (_alertframe_top_pixel != null) _alertframe_top_pixel.Dispose();
-                        if (_alertframe_top_right_corner != null) _alertframe_top_right_corner.Dispose();
-                        if (_btn_red_right_gry_roll_tab != null) _btn_red_right_gry_roll_tab.Dispose();
-                        if (_btn_blue_mid_gry_roll != null) _btn_blue_mid_gry_roll.Dispose();
-                        if (_btn_red_pixel_gry != null) _btn_red_pixel_gry.Dispose();
-                        if (_btn_blue_mid_gry_tab != null) _btn_blue_mid_gry_tab.Dispose();
-                        if (_btn_red_right_gry_dn != null) _btn_red_right_gry_dn.Dispose();
-                        if (_btn_blue_left_gry_tab != null) _btn_blue_left_gry_tab.Dispose();
-                        if (_btn_greyd_left_chr_lan != null) _btn_greyd_left_chr_lan.Dispose();
-                        if (_btn_red_left_gry_dn != null) _btn_red_left_gry_dn.Dispose();
-                        if (_btn_blue_left_gry_roll != null) _btn_blue_left_gry_roll.Dispose();
-                        if (_btn_grn_mid_gry_roll_tab != null) _btn_grn_mid_gry_roll_tab.Dispose();
-                        if (_btn_grn_mid_gry_tab != null) _btn_grn_mid_gry_tab.Dispose();
-                        if (_btn_red_left_gry != null) _btn_red_left_gry.Dispose();
-                        if (_btn_grn_right_gry_dn != null) _btn_grn_right_gry_dn.Dispose();
-                        if (_btn_grn_left_gry != null) _btn_grn_left_gry.Dispose();
-                        if (_btn_red_pixel_gry_dn != null) _btn_red_pixel_gry_dn.Dispose();
-                        if (_btn_red_pixel_gry_dn_tab != null) _btn_red_pixel_gry_dn_tab.Dispose();
-                        if (_btn_red_mid_gry_tab != null) _btn_red_mid_gry_tab.Dispose();
-                        if (_btn_greyd_mid_chr_lan != null) _btn_greyd_mid_chr_lan.Dispose();
-                        if (_btn_blue_pixel_gry_dn != null) _btn_blue_pixel_gry_dn.Dispose();
-                        if (_btn_grn_pixel_gry_roll_tab != null) _btn_grn_pixel_gry_roll_tab.Dispose();
-                        if (_btn_blue_left_gry != null) _btn_blue_left_gry.Dispose();
-                        if (_btn_red_mid_gry_roll != null) _btn_red_mid_gry_roll.Dispose();
-                        if (_btn_blue_pixel_gry_roll_tab != null) _btn_blue_pixel_gry_roll_tab.Dispose();
-                        if (_btn_grn_right_gry_roll_tab != null) _btn_grn_right_gry_roll_tab.Dispose();
-                        if (_btn_blue_right_gry != null) _btn_blue_right_gry.Dispose();
-                        if (_btn_red_right_gry_tab != null) _btn_red_right_gry_tab.Dispose();
-                        if (_btn_red_left_gry_roll_tab != null) _btn_red_left_gry_roll_tab.Dispose();
-                        if (_btn_blue_mid_gry != null) _btn_blue_mid_gry.Dispose();
-                        if (_btn_red_pixel_gry_roll_tab != null) _btn_red_pixel_gry_roll_tab.Dispose();
-                        if (_btn_red_mid_gry_dn != null) _btn_red_mid_gry_dn.Dispose();
-                        if (_btn_blue_pixel_gry_dn_tab != null) _btn_blue_pixel_gry_dn_tab.Dispose();
-                        if (_btn_grn_right_gry != null) _btn_grn_right_gry.Dispose();
-                        if (_btn_blue_left_gry_dn != null) _btn_blue_left_gry_dn.Dispose();
-                        if (_btn_blue_right_gry_roll_tab != null) _btn_blue_right_gry_roll_tab.Dispose();
-                        if (_btn_grn_pixel_gry != null) _btn_grn_pixel_gry.Dispose();
-                        if (_btn_blue_left_gry_roll_tab != null) _btn_blue_left_gry_roll_tab.Dispose();
-                        if (_btn_red_mid_gry != null) _btn_red_mid_gry.Dispose();
-                        if (_btn_grn_mid_gry != null) _btn_grn_mid_gry.Dispose();
-                        if (_btn_blue_right_gry_tab != null) _btn_blue_right_gry_tab.Dispose();
-                        if (_btn_blue_pixel_gry_roll != null) _btn_blue_pixel_gry_roll.Dispose();
-                        if (_btn_blue_mid_gry_dn_tab != null) _btn_blue_mid_gry_dn_tab.Dispose();
-                        if (_btn_grn_mid_gry_dn_tab != null) _btn_grn_mid_gry_dn_tab.Dispose();
-                        if (_btn_red_mid_gry_dn_tab != null) _btn_red_mid_gry_dn_tab.Dispose();
-                        if (_btn_grn_left_gry_roll_tab != null) _btn_grn_left_gry_roll_tab.Dispose();
-                        if (_btn_red_left_gry_tab != null) _btn_red_left_gry_tab.Dispose();
-                        if (_btn_blue_left_gry_dn_tab != null) _btn_blue_left_gry_dn_tab.Dispose();
-                        if (_btn_grn_left_gry_tab != null) _btn_grn_left_gry_tab.Dispose();
-                        if (_btn_blue_right_gry_dn_tab != null) _btn_blue_right_gry_dn_tab.Dispose();
-                        if (_btn_grn_left_gry_dn_tab != null) _btn_grn_left_gry_dn_tab.Dispose();
-                        if (_btn_red_pixel_gry_roll != null) _btn_red_pixel_gry_roll.Dispose();
-                        if (_btn_grn_mid_gry_roll != null) _btn_grn_mid_gry_roll.Dispose();
-                        if (_btn_grn_mid_gry_dn != null) _btn_grn_mid_gry_dn.Dispose();
-                        if (_btn_blue_mid_gry_roll_tab != null) _btn_blue_mid_gry_roll_tab.Dispose();
-                        if (_btn_blue_pixel_gry_tab != null) _btn_blue_pixel_gry_tab.Dispose();
-                        if (_btn_blue_pixel_gry != null) _btn_blue_pixel_gry.Dispose();
-                        if (_btn_blue_mid_gry_dn != null) _btn_blue_mid_gry_dn.Dispose();
-                        if (_btn_grn_left_gry_dn != null) _btn_grn_left_gry_dn.Dispose();
-                        if (_btn_grn_pixel_gry_tab != null) _btn_grn_pixel_gry_tab.Dispose();
-                        if (_btn_red_left_gry_dn_tab != null) _btn_red_left_gry_dn_tab.Dispose();
-                        if (_btn_red_left_gry_roll != null) _btn_red_left_gry_roll.Dispose();
-                        if (_btn_greyd_right_chr_lan != null) _btn_greyd_right_chr_lan.Dispose();
-                        if (_btn_red_pixel_gry_tab != null) _btn_red_pixel_gry_tab.Dispose();
-                        if (_btn_blue_right_gry_dn != null) _btn_blue_right_gry_dn.Dispose();
-                        if (_btn_greyd_pixel_chr_lan != null) _btn_greyd_pixel_chr_lan.Dispose();
-                        if (_btn_grn_right_gry_tab != null) _btn_grn_right_gry_tab.Dispose();
-                        if (_btn_grn_left_gry_roll != null) _btn_grn_left_gry_roll.Dispose();
-                        if (_btn_blue_right_gry_roll != null) _btn_blue_right_gry_roll.Dispose();
-                        if (_btn_red_mid_gry_roll_tab != null) _btn_red_mid_gry_roll_tab.Dispose();
-                        if (_btn_red_right_gry != null) _btn_red_right_gry.Dispose();
-                        if (_btn_grn_pixel_gry_dn_tab != null) _btn_grn_pixel_gry_dn_tab.Dispose();
-                        if (_btn_grn_right_gry_roll != null) _btn_grn_right_gry_roll.Dispose();
-                        if (_btn_grn_right_gry_dn_tab != null) _btn_grn_right_gry_dn_tab.Dispose();
-                        if (_btn_grn_pixel_gry_roll != null) _btn_grn_pixel_gry_roll.Dispose();
-                        if (_btn_red_right_gry_dn_tab != null) _btn_red_right_gry_dn_tab.Dispose();
-                        if (_btn_grn_pixel_gry_dn != null) _btn_grn_pixel_gry_dn.Dispose();
-                        if (_btn_red_right_gry_roll != null) _btn_red_right_gry_roll.Dispose();
-                        if (_btn_expanded_corner != null) _btn_expanded_corner.Dispose();
-                        if (_btn_expanded_corner_dn != null) _btn_expanded_corner_dn.Dispose();
-                        if (_btn_expanded_corner_roll != null) _btn_expanded_corner_roll.Dispose();
-                        if (_btn_contracted_corner != null) _btn_contracted_corner.Dispose();
-                        if (_btn_contracted_corner_dn != null) _btn_contracted_corner_dn.Dispose();
-                        if (_btn_contracted_corner_roll != null) _btn_contracted_corner_roll.Dispose();
-                        if (_colsort_selected_left_roll != null) _colsort_selected_left_roll.Dispose();
-                        if (_colsort_standard_pixel != null) _colsort_standard_pixel.Dispose();
-                        if (_colsort_arrow_up != null) _colsort_arrow_up.Dispose();
-                        if (_colsort_standard_pixel_roll != null) _colsort_standard_pixel_roll.Dispose();
-                        if (_colsort_divider != null) _colsort_divider.Dispose();
-                        if (_colsort_standard_left_roll != null) _colsort_standard_left_roll.Dispose();
-                        if (_colsort_selected_pixel != null) _colsort_selected_pixel.Dispose();
-                        if (_colsort_standard_right_roll != null) _colsort_standard_right_roll.Dispose();
-                        if (_colsort_selected_down_right != null) _colsort_selected_down_right.Dispose();
-                        if (_colsort_standard_right_down != null) _colsort_standard_right_down.Dispose();
-                        if (_colsort_standard_pixel_down != null) _colsort_standard_pixel_down.Dispose();
-                        if (_colsort_selected_right_roll != null) _colsort_selected_right_roll.Dispose();
-                        if (_colsort_selected_left != null) _colsort_selected_left.Dispose();
-                        if (_colsort_selected_down_left != null) _colsort_selected_down_left.Dispose();
-                        if (_colsort_arrow_down != null) _colsort_arrow_down.Dispose();
-                        if (_colsort_standard_left_down != null) _colsort_standard_left_down.Dispose();
-                        if (_colsort_selected_pixel_roll != null) _colsort_selected_pixel_roll.Dispose();
-                        if (_colsort_standard_right != null) _colsort_standard_right.Dispose();
-                        if (_colsort_selected_pixel_down != null) _colsort_selected_pixel_down.Dispose();
-                        if (_colsort_selected_right != null) _colsort_selected_right.Dispose();
-                        if (_colsort_standard_left != null) _colsort_standard_left.Dispose();
-                        if (_tab_left_round_dn != null) _tab_left_round_dn.Dispose();
-                        if (_tab_left_round_na != null) _tab_left_round_na.Dispose();
-                        if (_tab_left_round_roll_dn != null) _tab_left_round_roll_dn.Dispose();
-                        if (_tab_left_round_roll_up != null) _tab_left_round_roll_up.Dispose();
-                        if (_tab_left_round_selected != null) _tab_left_round_selected.Dispose();
-                        if (_tab_left_round_selected_tab != null) _tab_left_round_selected_tab.Dispose();
-                        if (_tab_left_round_up != null) _tab_left_round_up.Dispose();
-                        if (_tab_left_square_dn != null) _tab_left_square_dn.Dispose();
-                        if (_tab_left_square_na != null) _tab_left_square_na.Dispose();
-                        if (_tab_left_square_roll_dn != null) _tab_left_square_roll_dn.Dispose();
-                        if (_tab_left_square_roll_up != null) _tab_left_square_roll_up.Dispose();
-                        if (_tab_left_square_up != null) _tab_left_square_up.Dispose();
-                        if (_tab_pixel_dn != null) _tab_pixel_dn.Dispose();
-                        if (_tab_pixel_na != null) _tab_pixel_na.Dispose();
-                        if (_tab_pixel_roll_dn != null) _tab_pixel_roll_dn.Dispose();
-                        if (_tab_pixel_roll_up != null) _tab_pixel_roll_up.Dispose();
-                        if (_tab_pixel_selected != null) _tab_pixel_selected.Dispose();
-                        if (_tab_pixel_selected_tab != null) _tab_pixel_selected_tab.Dispose();
-                        if (_tab_pixel_up != null) _tab_pixel_up.Dispose();
-                        if (_tab_right_round_dn != null) _tab_right_round_dn.Dispose();
-                        if (_tab_right_round_na != null) _tab_right_round_na.Dispose();
-                        if (_tab_right_round_roll_dn != null) _tab_right_round_roll_dn.Dispose();
-                        if (_tab_right_round_roll_up != null) _tab_right_round_roll_up.Dispose();
-                        if (_tab_right_round_selected != null) _tab_right_round_selected.Dispose();
-                        if (_tab_right_round_selected_tab != null) _tab_right_round_selected_tab.Dispose();
-                        if (_tab_right_round_up != null) _tab_right_round_up.Dispose();
-                        if (_tab_right_square_dn != null) _tab_right_square_dn.Dispose();
-                        if (_tab_right_square_na != null) _tab_right_square_na.Dispose();
-                        if (_tab_right_square_roll_dn != null) _tab_right_square_roll_dn.Dispose();
-                        if (_tab_right_square_roll_up != null) _tab_right_square_roll_up.Dispose();
-                        if (_tab_right_square_up != null) _tab_right_square_up.Dispose();
+                        if (_frame_left_pixel != null) { _frame_left_pixel.Dispose(); _frame_left_pixel = null; }
+                        if (_frame_bottom_right_corner != null) { _frame_bottom_right_corner.Dispose(); _frame_bottom_right_corner = null; }
+                        if (_btn_minimize_roll != null) { _btn_minimize_roll.Dispose(); _btn_minimize_roll = null; }
+                        if (_btn_close_roll != null) { _btn_close_roll.Dispose(); _btn_close_roll = null; }
+                        if (_alert_btn_close_roll != null) { _alert_btn_close_roll.Dispose(); _alert_btn_close_roll = null; }
+                        if (_btn_minimize != null) { _btn_minimize.Dispose(); _btn_minimize = null; }
+                        if (_frame_top_left_corner != null) { _frame_top_left_corner.Dispose(); _frame_top_left_corner = null; }
+                        if (_frame_bottom_pixel != null) { _frame_bottom_pixel.Dispose(); _frame_bottom_pixel = null; }
+                        if (_frame_bottom_left_corner != null) { _frame_bottom_left_corner.Dispose(); _frame_bottom_left_corner = null; }
+                        if (_btn_close != null) { _btn_close.Dispose(); _btn_close = null; }
+                        if (_alert_btn_close != null) { _alert_btn_close.Dispose(); _alert_btn_close = null; }
+                        if (_btn_close_dn != null) { _btn_close_dn.Dispose(); _btn_close_dn = null; }
+                        if (_alert_btn_close_dn != null) { _alert_btn_close_dn.Dispose(); _alert_btn_close_dn = null; }
+                        if (_frame_top_right_corner != null) { _frame_top_right_corner.Dispose(); _frame_top_right_corner = null; }
+                        if (_btn_minimize_dn != null) { _btn_minimize_dn.Dispose(); _btn_minimize_dn = null; }
+                        if (_frame_right_pixel != null) { _frame_right_pixel.Dispose(); _frame_right_pixel = null; }
+                        if (_frame_top_pixel != null) { _frame_top_pixel.Dispose(); _frame_top_pixel = null; }
+                        if (_alertframe_bottom_left_corner != null) { _alertframe_bottom_left_corner.Dispose(); _alertframe_bottom_left_corner = null; }
+                        if (_alertframe_bottom_right_corner != null) { _alertframe_bottom_right_corner.Dispose(); _alertframe_bottom_right_corner = null; }
+                        if (_alertframe_right_pixel != null) { _alertframe_right_pixel.Dispose(); _alertframe_right_pixel = null; }
+                        if (_alertframe_bottom_pixel != null) { _alertframe_bottom_pixel.Dispose(); _alertframe_bottom_pixel = null; }
+                        if (_alertframe_left_pixel != null) { _alertframe_left_pixel.Dispose(); _alertframe_left_pixel = null; }
+                        if (_alertframe_top_left_corner != null) { _alertframe_top_left_corner.Dispose(); _alertframe_top_left_corner = null; }
+                        if (_alertframe_top_pixel != null) { _alertframe_top_pixel.Dispose(); _alertframe_top_pixel = null; }
+                        if (_alertframe_top_right_corner != null) { _alertframe_top_right_corner.Dispose(); _alertframe_top_right_corner = null; }
+                        if (_btn_red_right_gry_roll_tab != null) { _btn_red_right_gry_roll_tab.Dispose(); _btn_red_right_gry_roll_tab = null; }
+                        if (_btn_blue_mid_gry_roll != null) { _btn_blue_mid_gry_roll.Dispose(); _btn_blue_mid_gry_roll = null; }
+                        if (_btn_red_pixel_gry != null) { _btn_red_pixel_gry.Dispose(); _btn_red_pixel_gry = null; }
+                        if (_btn_blue_mid_gry_tab != null) { _btn_blue_mid_gry_tab.Dispose(); _btn_blue_mid_gry_tab = null; }
+                        if (_btn_red_right_gry_dn != null) { _btn_red_right_gry_dn.Dispose(); _btn_red_right_gry_dn = null; }
+                        if (_btn_blue_left_gry_tab != null) { _btn_blue_left_gry_tab.Dispose(); _btn_blue_left_gry_tab = null; }
+                        if (_btn_greyd_left_chr_lan != null) { _btn_greyd_left_chr_lan.Dispose(); _btn_greyd_left_chr_lan = null; }
+                        if (_btn_red_left_gry_dn != null) { _btn_red_left_gry_dn.Dispose(); _btn_red_left_gry_dn = null; }
+                        if (_btn_blue_left_gry_roll != null) { _btn_blue_left_gry_roll.Dispose(); _btn_blue_left_gry_roll = null; }
+                        if (_btn_grn_mid_gry_roll_tab != null) { _btn_grn_mid_gry_roll_tab.Dispose(); _btn_grn_mid_gry_roll_tab = null; }
+                        if (_btn_grn_mid_gry_tab != null) { _btn_grn_mid_gry_tab.Dispose(); _btn_grn_mid_gry_tab = null; }
+                        if (_btn_red_left_gry != null) { _btn_red_left_gry.Dispose(); _btn_red_left_gry = null; }
+                        if (_btn_grn_right_gry_dn != null) { _btn_grn_right_gry_dn.Dispose(); _btn_grn_right_gry_dn = null; }
+                        if (_btn_grn_left_gry != null) { _btn_grn_left_gry.Dispose(); _btn_grn_left_gry = null; }
+                        if (_btn_red_pixel_gry_dn != null) { _btn_red_pixel_gry_dn.Dispose(); _btn_red_pixel_gry_dn = null; }
+                        if (_btn_red_pixel_gry_dn_tab != null) { _btn_red_pixel_gry_dn_tab.Dispose(); _btn_red_pixel_gry_dn_tab = null; }
+                        if (_btn_red_mid_gry_tab != null) { _btn_red_mid_gry_tab.Dispose(); _btn_red_mid_gry_tab = null; }
+                        if (_btn_greyd_mid_chr_lan != null) { _btn_greyd_mid_chr_lan.Dispose(); _btn_greyd_mid_chr_lan = null; }
+                        if (_btn_blue_pixel_gry_dn != null) { _btn_blue_pixel_gry_dn.Dispose(); _btn_blue_pixel_gry_dn = null; }
+                        if (_btn_grn_pixel_gry_roll_tab != null) { _btn_grn_pixel_gry_roll_tab.Dispose(); _btn_grn_pixel_gry_roll_tab = null; }
+                        if (_btn_blue_left_gry != null) { _btn_blue_left_gry.Dispose(); _btn_blue_left_gry = null; }
+                        if (_btn_red_mid_gry_roll != null) { _btn_red_mid_gry_roll.Dispose(); _btn_red_mid_gry_roll = null; }
+                        if (_btn_blue_pixel_gry_roll_tab != null) { _btn_blue_pixel_gry_roll_tab.Dispose(); _btn_blue_pixel_gry_roll_tab = null; }
+                        if (_btn_grn_right_gry_roll_tab != null) { _btn_grn_right_gry_roll_tab.Dispose(); _btn_grn_right_gry_roll_tab = null; }
+                        if (_btn_blue_right_gry != null) { _btn_blue_right_gry.Dispose(); _btn_blue_right_gry = null; }
+                        if (_btn_red_right_gry_tab != null) { _btn_red_right_gry_tab.Dispose(); _btn_red_right_gry_tab = null; }
+                        if (_btn_red_left_gry_roll_tab != null) { _btn_red_left_gry_roll_tab.Dispose(); _btn_red_left_gry_roll_tab = null; }
+                        if (_btn_blue_mid_gry != null) { _btn_blue_mid_gry.Dispose(); _btn_blue_mid_gry = null; }
+                        if (_btn_red_pixel_gry_roll_tab != null) { _btn_red_pixel_gry_roll_tab.Dispose(); _btn_red_pixel_gry_roll_tab = null; }
+                        if (_btn_red_mid_gry_dn != null) { _btn_red_mid_gry_dn.Dispose(); _btn_red_mid_gry_dn = null; }
+                        if (_btn_blue_pixel_gry_dn_tab != null) { _btn_blue_pixel_gry_dn_tab.Dispose(); _btn_blue_pixel_gry_dn_tab = null; }
+                        if (_btn_grn_right_gry != null) { _btn_grn_right_gry.Dispose(); _btn_grn_right_gry = null; }
+                        if (_btn_blue_left_gry_dn != null) { _btn_blue_left_gry_dn.Dispose(); _btn_blue_left_gry_dn = null; }
+                        if (_btn_blue_right_gry_roll_tab != null) { _btn_blue_right_gry_roll_tab.Dispose(); _btn_blue_right_gry_roll_tab = null; }
+                        if (_btn_grn_pixel_gry != null) { _btn_grn_pixel_gry.Dispose(); _btn_grn_pixel_gry = null; }
+                        if (_btn_blue_left_gry_roll_tab != null) { _btn_blue_left_gry_roll_tab.Dispose(); _btn_blue_left_gry_roll_tab = null; }
+                        if (_btn_red_mid_gry != null) { _btn_red_mid_gry.Dispose(); _btn_red_mid_gry = null; }
+                        if (_btn_grn_mid_gry != null) { _btn_grn_mid_gry.Dispose(); _btn_grn_mid_gry = null; }
+                        if (_btn_blue_right_gry_tab != null) { _btn_blue_right_gry_tab.Dispose(); _btn_blue_right_gry_tab = null; }
+                        if (_btn_blue_pixel_gry_roll != null) { _btn_blue_pixel_gry_roll.Dispose(); _btn_blue_pixel_gry_roll = null; }
+                        if (_btn_blue_mid_gry_dn_tab != null) { _btn_blue_mid_gry_dn_tab.Dispose(); _btn_blue_mid_gry_dn_tab = null; }
+                        if (_btn_grn_mid_gry_dn_tab != null) { _btn_grn_mid_gry_dn_tab.Dispose(); _btn_grn_mid_gry_dn_tab = null; }
+                        if (_btn_red_mid_gry_dn_tab != null) { _btn_red_mid_gry_dn_tab.Dispose(); _btn_red_mid_gry_dn_tab = null; }
+                        if (_btn_grn_left_gry_roll_tab != null) { _btn_grn_left_gry_roll_tab.Dispose(); _btn_grn_left_gry_roll_tab = null; }
+                        if (_btn_red_left_gry_tab != null) { _btn_red_left_gry_tab.Dispose(); _btn_red_left_gry_tab = null; }
+                        if (_btn_blue_left_gry_dn_tab != null) { _btn_blue_left_gry_dn_tab.Dispose(); _btn_blue_left_gry_dn_tab = null; }
+                        if (_btn_grn_left_gry_tab != null) { _btn_grn_left_gry_tab.Dispose(); _btn_grn_left_gry_tab = null; }
+                        if (_btn_blue_right_gry_dn_tab != null) { _btn_blue_right_gry_dn_tab.Dispose(); _btn_blue_right_gry_dn_tab = null; }
+                        if (_btn_grn_left_gry_dn_tab != null) { _btn_grn_left_gry_dn_tab.Dispose(); _btn_grn_left_gry_dn_tab = null; }
+                        if (_btn_red_pixel_gry_roll != null) { _btn_red_pixel_gry_roll.Dispose(); _btn_red_pixel_gry_roll = null; }
+                        if (_btn_grn_mid_gry_roll != null) { _btn_grn_mid_gry_roll.Dispose(); _btn_grn_mid_gry_roll = null; }
+                        if (_btn_grn_mid_gry_dn != null) { _btn_grn_mid_gry_dn.Dispose(); _btn_grn_mid_gry_dn = null; }
+                        if (_btn_blue_mid_gry_roll_tab != null) { _btn_blue_mid_gry_roll_tab.Dispose(); _btn_blue_mid_gry_roll_tab = null; }
+                        if (_btn_blue_pixel_gry_tab != null) { _btn_blue_pixel_gry_tab.Dispose(); _btn_blue_pixel_gry_tab = null; }
+                        if (_btn_blue_pixel_gry != null) { _btn_blue_pixel_gry.Dispose(); _btn_blue_pixel_gry = null; }
+                        if (_btn_blue_mid_gry_dn != null) { _btn_blue_mid_gry_dn.Dispose(); _btn_blue_mid_gry_dn = null; }
+                        if (_btn_grn_left_gry_dn != null) { _btn_grn_left_gry_dn.Dispose(); _btn_grn_left_gry_dn = null; }
+                        if (_btn_grn_pixel_gry_tab != null) { _btn_grn_pixel_gry_tab.Dispose(); _btn_grn_pixel_gry_tab = null; }
+                        if (_btn_red_left_gry_dn_tab != null) { _btn_red_left_gry_dn_tab.Dispose(); _btn_red_left_gry_dn_tab = null; }
+                        if (_btn_red_left_gry_roll != null) { _btn_red_left_gry_roll.Dispose(); _btn_red_left_gry_roll = null; }
+                        if (_btn_greyd_right_chr_lan != null) { _btn_greyd_right_chr_lan.Dispose(); _btn_greyd_right_chr_lan = null; }
+                        if (_btn_red_pixel_gry_tab != null) { _btn_red_pixel_gry_tab.Dispose(); _btn_red_pixel_gry_tab = null; }
+                        if (_btn_blue_right_gry_dn != null) { _btn_blue_right_gry_dn.Dispose(); _btn_blue_right_gry_dn = null; }
+                        if (_btn_greyd_pixel_chr_lan != null) { _btn_greyd_pixel_chr_lan.Dispose(); _btn_greyd_pixel_chr_lan = null; }
+                        if (_btn_grn_right_gry_tab != null) { _btn_grn_right_gry_tab.Dispose(); _btn_grn_right_gry_tab = null; }
+                        if (_btn_grn_left_gry_roll != null) { _btn_grn_left_gry_roll.Dispose(); _btn_grn_left_gry_roll = null; }
+                        if (_btn_blue_right_gry_roll != null) { _btn_blue_right_gry_roll.Dispose(); _btn_blue_right_gry_roll = null; }
+                        if (_btn_red_mid_gry_roll_tab != null) { _btn_red_mid_gry_roll_tab.Dispose(); _btn_red_mid_gry_roll_tab = null; }
+                        if (_btn_red_right_gry != null) { _btn_red_right_gry.Dispose(); _btn_red_right_gry = null; }
+                        if (_btn_grn_pixel_gry_dn_tab != null) { _btn_grn_pixel_gry_dn_tab.Dispose(); _btn_grn_pixel_gry_dn_tab = null; }
+                        if (_btn_grn_right_gry_roll != null) { _btn_grn_right_gry_roll.Dispose(); _btn_grn_right_gry_roll = null; }
+                        if (_btn_grn_right_gry_dn_tab != null) { _btn_grn_right_gry_dn_tab.Dispose(); _btn_grn_right_gry_dn_tab = null; }
+                        if (_btn_grn_pixel_gry_roll != null) { _btn_grn_pixel_gry_roll.Dispose(); _btn_grn_pixel_gry_roll = null; }
+                        if (_btn_red_right_gry_dn_tab != null) { _btn_red_right_gry_dn_tab.Dispose(); _btn_red_right_gry_dn_tab = null; }
+                        if (_btn_grn_pixel_gry_dn != null) { _btn_grn_pixel_gry_dn.Dispose(); _btn_grn_pixel_gry_dn = null; }
+                        if (_btn_red_right_gry_roll != null) { _btn_red_right_gry_roll.Dispose(); _btn_red_right_gry_roll = null; }
+                        if (_btn_expanded_corner != null) { _btn_expanded_corner.Dispose(); _btn_expanded_corner = null; }
+                        if (_btn_expanded_corner_dn != null) { _btn_expanded_corner_dn.Dispose(); _btn_expanded_corner_dn = null; }
+                        if (_btn_expanded_corner_roll != null) { _btn_expanded_corner_roll.Dispose(); _btn_expanded_corner_roll = null; }
+                        if (_btn_contracted_corner != null) { _btn_contracted_corner.Dispose(); _btn_contracted_corner = null; }
+                        if (_btn_contracted_corner_dn != null) { _btn_contracted_corner_dn.Dispose(); _btn_contracted_corner_dn = null; }
+                        if (_btn_contracted_corner_roll != null) { _btn_contracted_corner_roll.Dispose(); _btn_contracted_corner_roll = null; }
+                        if (_colsort_selected_left_roll != null) { _colsort_selected_left_roll.Dispose(); _colsort_selected_left_roll = null; }
+                        if (_colsort_standard_pixel != null) { _colsort_standard_pixel.Dispose(); _colsort_standard_pixel = null; }
+                        if (_colsort_arrow_up != null) { _colsort_arrow_up.Dispose(); _colsort_arrow_up = null; }
+                        if (_colsort_standard_pixel_roll != null) { _colsort_standard_pixel_roll.Dispose(); _colsort_standard_pixel_roll = null; }
+                        if (_colsort_divider != null) { _colsort_divider.Dispose(); _colsort_divider = null; }
+                        if (_colsort_standard_left_roll != null) { _colsort_standard_left_roll.Dispose(); _colsort_standard_left_roll = null; }
+                        if (_colsort_selected_pixel != null) { _colsort_selected_pixel.Dispose(); _colsort_selected_pixel = null; }
+                        if (_colsort_standard_right_roll != null) { _colsort_standard_right_roll.Dispose(); _colsort_standard_right_roll = null; }
+                        if (_colsort_selected_down_right != null) { _colsort_selected_down_right.Dispose(); _colsort_selected_down_right = null; }
+                        if (_colsort_standard_right_down != null) { _colsort_standard_right_down.Dispose(); _colsort_standard_right_down = null; }
+                        if (_colsort_standard_pixel_down != null) { _colsort_standard_pixel_down.Dispose(); _colsort_standard_pixel_down = null; }
+                        if (_colsort_selected_right_roll != null) { _colsort_selected_right_roll.Dispose(); _colsort_selected_right_roll = null; }
+                        if (_colsort_selected_left != null) { _colsort_selected_left.Dispose(); _colsort_selected_left = null; }
+                        if (_colsort_selected_down_left != null) { _colsort_selected_down_left.Dispose(); _colsort_selected_down_left = null; }
+                        if (_colsort_arrow_down != null) { _colsort_arrow_down.Dispose(); _colsort_arrow_down = null; }
+                        if (_colsort_standard_left_down != null) { _colsort_standard_left_down.Dispose(); _colsort_standard_left_down = null; }
+                        if (_colsort_selected_pixel_roll != null) { _colsort_selected_pixel_roll.Dispose(); _colsort_selected_pixel_roll = null; }
+                        if (_colsort_standard_right != null) { _colsort_standard_right.Dispose(); _colsort_standard_right = null; }
+                        if (_colsort_selected_pixel_down != null) { _colsort_selected_pixel_down.Dispose(); _colsort_selected_pixel_down = null; }
+                        if (_colsort_selected_right != null) { _colsort_selected_right.Dispose(); _colsort_selected_right = null; }
+                        if (_colsort_standard_left != null) { _colsort_standard_left.Dispose(); _colsort_standard_left = null; }
+                        if (_tab_left_round_dn != null) { _tab_left_round_dn.Dispose(); _tab_left_round_dn = null; }
+                        if (_tab_left_round_na != null) { _tab_left_round_na.Dispose(); _tab_left_round_na = null; }
+                        if (_tab_left_round_roll_dn != null) { _tab_left_round_roll_dn.Dispose(); _tab_left_round_roll_dn = null; }
+                        if (_tab_left_round_roll_up != null) { _tab_left_round_roll_up.Dispose(); _tab_left_round_roll_up = null; }
+                        if (_tab_left_round_selected != null) { _tab_left_round_selected.Dispose(); _tab_left_round_selected = null; }
+                        if (_tab_left_round_selected_tab != null) { _tab_left_round_selected_tab.Dispose(); _tab_left_round_selected_tab = null; }
+                        if (_tab_left_round_up != null) { _tab_left_round_up.Dispose(); _tab_left_round_up = null; }
+                        if (_tab_left_square_dn != null) { _tab_left_square_dn.Dispose(); _tab_left_square_dn = null; }
+                        if (_tab_left_square_na != null) { _tab_left_square_na.Dispose(); _tab_left_square_na = null; }
+                        if (_tab_left_square_roll_dn != null) { _tab_left_square_roll_dn.Dispose(); _tab_left_square_roll_dn = null; }
+                        if (_tab_left_square_roll_up != null) { _tab_left_square_roll_up.Dispose(); _tab_left_square_roll_up = null; }
+                        if (_tab_left_square_up != null) { _tab_left_square_up.Dispose(); _tab_left_square_up = null; }
+                        if (_tab_pixel_dn != null) { _tab_pixel_dn.Dispose(); _tab_pixel_dn = null; }
+                        if (_tab_pixel_na != null) { _tab_pixel_na.Dispose(); _tab_pixel_na = null; }
+                        if (_tab_pixel_roll_dn != null) { _tab_pixel_roll_dn.Dispose(); _tab_pixel_roll_dn = null; }
+                        if (_tab_pixel_roll_up != null) { _tab_pixel_roll_up.Dispose(); _tab_pixel_roll_up = null; }
+                        if (_tab_pixel_selected != null) { _tab_pixel_selected.Dispose(); _tab_pixel_selected = null; }
+                        if (_tab_pixel_selected_tab != null) { _tab_pixel_selected_tab.Dispose(); _tab_pixel_selected_tab = null; }
+                        if (_tab_pixel_up != null) { _tab_pixel_up.Dispose(); _tab_pixel_up = null; }
+                        if (_tab_right_round_dn != null) { _tab_right_round_dn.Dispose(); _tab_right_round_dn = null; }
+                        if (_tab_right_round_na != null) { _tab_right_round_na.Dispose(); _tab_right_round_na = null; }
+                        if (_tab_right_round_roll_dn != null) { _tab_right_round_roll_dn.Dispose(); _tab_right_round_roll_dn = null; }
+                        if (_tab_right_round_roll_up != null) { _tab_right_round_roll_up.Dispose(); _tab_right_round_roll_up = null; }
+                        if (_tab_right_round_selected != null) { _tab_right_round_selected.Dispose(); _tab_right_round_selected = null; }
+                        if (_tab_right_round_selected_tab != null) { _tab_right_round_selected_tab.Dispose(); _tab_right_round_selected_tab = null; }
+                        if (_tab_right_round_up != null) { _tab_right_round_up.Dispose(); _tab_right_round_up = null; }
+                        if (_tab_right_square_dn != null) { _tab_right_square_dn.Dispose(); _tab_right_square_dn = null; }
+                        if (_tab_right_square_na != null) { _tab_right_square_na.Dispose(); _tab_right_square_na = null; }
+                        if (_tab_right_square_roll_dn != null) { _tab_right_square_roll_dn.Dispose(); _tab_right_square_roll_dn = null; }
+                        if (_tab_right_square_roll_up != null) { _tab_right_square_roll_up.Dispose(); _tab_right_square_roll_up = null; }
+                        if (_tab_right_square_up != null) { _tab_right_square_up.Dispose(); _tab_right_square_up = null; }
                     }
                 }
                 // Set whether or not the release branch ran, so a finalizer run also marks the
@@ -222,7 +222,7 @@ namespace Intel.Mobile.WiMAXCU.UI.CustomControls {
             /// <summary>
             /// These caches are static, so one set of bitmaps is shared by every Unscaled instance
             /// and by every caller of the static getters. Disposing any one instance releases them
-            /// for all of those users.
+            /// for all of those users and clears the fields, so the next read loads them again.
             /// </summary>
             private static Bitmap _frame_left_pixel;
             private static Bitmap _frame_bottom_right_corner;

@@ -50,6 +50,8 @@ namespace Intel.Mobile.WiMAXCU.UI.CustomControls
 
             regions = g.MeasureCharacterRanges(text, font, rect, format);
             rect = regions[0].GetBounds(g);
+            format.Dispose();
+            regions[0].Dispose();
 
             // Example: Right 57.3 gives (int)58.3 = 58, plus 4, so 62.
             return (int)(rect.Right + 1.0f) + 4;

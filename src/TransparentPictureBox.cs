@@ -123,9 +123,13 @@ namespace Intel.Mobile.WiMAXCU.UI.CustomControls
         protected override void OnLocationChanged(EventArgs e)
         {
             // Hiding and reshowing forces a fresh paint at the new position. Without it, the
-            // transparent area could keep the background from the old spot.
-            Visible = false;
-            Visible = true;
+            // transparent area could keep the background from the old spot. A hidden control
+            // stays hidden.
+            if (Visible == true)
+            {
+                Visible = false;
+                Visible = true;
+            }
             base.OnLocationChanged(e);
         }
 

@@ -70,7 +70,14 @@ namespace Intel.Mobile.WiMAXCU.UI.CustomControls.Tests
             Assert.Equal(Color.Black.ToArgb(), Colour(button));
             UI.Click(button, 2, 2);
             Assert.Equal(2, pressed);
+            button.Visible = false;
+            button.Location = new Point(30, 30);
+            Assert.False(button.Visible);
             form.Close();
+
+            // Without a disabled bitmap, a disabled button keeps its normal look.
+            CustomButton plain = new CustomButton { BitmapNormal = UI.Solid(Color.Red), Enabled = false };
+            Assert.Equal(Color.Red.ToArgb(), Colour(plain));
         }
 
         // Job 7: the caption is drawn over the pieces; the width is caption plus end caps (doubled
@@ -172,6 +179,8 @@ namespace Intel.Mobile.WiMAXCU.UI.CustomControls.Tests
             Assert.Equal(new[] { "Connect " }, UI.Call(pair, "GetLinesToDraw"));
             pair.Text = "";
             Assert.Empty((string[])UI.Call(pair, "GetLinesToDraw"));
+            pair.Enabled = false;
+            Assert.Equal(Color.Red.ToArgb(), UI.Paint(pair).GetPixel(2, pair.Height / 2).ToArgb());
         }
 
         // Job 10: shows "Help", raises HelpBtnPressed on a valid click, and keeps its right edge.

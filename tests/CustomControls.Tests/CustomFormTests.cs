@@ -224,7 +224,7 @@ namespace Intel.Mobile.WiMAXCU.UI.CustomControls.Tests
             Assert.Equal(new Size(DPIUtils.ScaleX(400), DPIUtils.ScaleY(300)), form.Size);
             Assert.Equal(new Rectangle(DPIUtils.ScaleX(10), DPIUtils.ScaleY(40), DPIUtils.ScaleX(50), DPIUtils.ScaleY(20)), probe.Bounds);
             Assert.Equal(new[] { "probe.pre", "probe.post" }, ScalableProbe.Calls);
-            Assert.True(form.Resizable);
+            Assert.False(form.Resizable);
         }
     }
 }

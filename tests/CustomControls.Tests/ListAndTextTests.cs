@@ -140,7 +140,10 @@ namespace Intel.Mobile.WiMAXCU.UI.CustomControls.Tests
             bar.Value = -5;
             Assert.Equal(0, bar.Value);
             bar.Value = 50;
+            // A Paint handler draws on the same Graphics after the bar's own painting.
+            bar.Paint += (sender, e) => e.Graphics.FillRectangle(Brushes.Black, 0, 0, 1, 1);
             Bitmap painted = UI.Paint(bar);
+            Assert.Equal(Color.Black.ToArgb(), painted.GetPixel(0, 0).ToArgb());
             int fill = Color.FromArgb(81, 149, 217).ToArgb();
             Assert.Equal(fill, painted.GetPixel(2, 5).ToArgb());
             Assert.Equal(fill, painted.GetPixel(49, 5).ToArgb());
@@ -204,6 +207,9 @@ namespace Intel.Mobile.WiMAXCU.UI.CustomControls.Tests
             picture.TheBitmap = null;
             picture.ImageFilename = "Resources.Logos.intel_logo.png";
             Assert.Equal(UI.Placeholder.ToArgb(), UI.Paint(picture).GetPixel(5, 5).ToArgb());
+            picture.Visible = false;
+            picture.Location = new Point(30, 30);
+            Assert.False(picture.Visible);
         }
     }
 }

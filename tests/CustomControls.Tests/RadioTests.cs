@@ -72,6 +72,8 @@ namespace Intel.Mobile.WiMAXCU.UI.CustomControls.Tests
             CustomRadioButtonOnOff onOff = new CustomRadioButtonOnOff();
             CustomRadioButtonGroup group = (CustomRadioButtonGroup)onOff.Controls[0];
             Assert.Equal(new[] { "On", "Off" }, group.Labels);
+            Assert.Equal(OnOffRadioButtonState.On, onOff.State);
+            Assert.Equal(new[] { true, false }, Checked(group));
             List<int> forwarded = new List<int>();
             onOff.SelectionChanged = (sender, e) => forwarded.Add(e.Index);
 

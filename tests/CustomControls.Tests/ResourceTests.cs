@@ -63,6 +63,9 @@ namespace Intel.Mobile.WiMAXCU.UI.CustomControls.Tests
                 {
                     Assert.Throws<ArgumentException>(() => bitmap.Width);
                 }
+                // Later reads load the images again.
+                Assert.True(ImageHelper.BtnHelp.Width > 0);
+                Assert.True(ImageHelper.Unscaled.BtnClose.Width > 0);
             }
             finally
             {
