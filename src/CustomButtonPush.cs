@@ -340,7 +340,7 @@ namespace Intel.Mobile.WiMAXCU.UI.CustomControls
         private void OnKeyUp(object sender, KeyEventArgs kevent)
         {
             // If spacebar HAS been pressed...
-            if (kevent.KeyValue == 32)
+            if (kevent.KeyValue == (int)Keys.Space)
             {
                 // The space bar becomes a left-button release at (0, 0), so keyboard presses take
                 // the same path as the mouse, including the ignore check and the Pressed event.
@@ -445,14 +445,14 @@ namespace Intel.Mobile.WiMAXCU.UI.CustomControls
 
                 // The scaled centre image is used because the caption is placed on the real-size
                 // client area, and its height is the band the caption is centred in.
-                Bitmap temp = GetCenterImage(false);
+                Bitmap centerImage = GetCenterImage(false);
 
-                if (temp == null)
+                if (centerImage == null)
                 {
                     return;
                 }
 
-                int centerImageHeight = temp.Height;
+                int centerImageHeight = centerImage.Height;
 
                 // The gap is halved with integer division, then the caption is moved up 2 pixels.
                 // A 24 pixel piece and 15 pixel text give 9 / 2 = 4, minus 2 = 2.

@@ -54,17 +54,16 @@ namespace Intel.Mobile.WiMAXCU.UI.CustomControls
                 return;
             }
             // Calc beginning of image
-            int c_xPos = xPos;
-            int extraSpace = ExtraSpace;
+            int startXPos = xPos;
 
             // Draw stretched layer
-            Rectangle repeatingArea = new Rectangle(xPos, 0, extraSpace, repeatingImage.Height);
+            Rectangle repeatingArea = new Rectangle(xPos, 0, ExtraSpace, repeatingImage.Height);
             using (TextureBrush brush = new TextureBrush(repeatingImage, WrapMode.Tile))
             {
                 g.FillRectangle(brush, repeatingArea);
             }
 
-            xPos += extraSpace;
+            xPos += ExtraSpace;
 
             // Draw right image
             a = new Point(xPos, 0);
@@ -78,7 +77,7 @@ namespace Intel.Mobile.WiMAXCU.UI.CustomControls
             g.DrawImage(rightImage, dstDropDown);
 
             //draw line between text and dd arrow
-            xPos = c_xPos + 4;
+            xPos = startXPos + 4;
             using (SolidBrush whiteBrush = new SolidBrush(Color.White))
             {
                 // When pressed with the pointer over the button, the separator moves down one
@@ -105,7 +104,7 @@ namespace Intel.Mobile.WiMAXCU.UI.CustomControls
 
             Bitmap triangle = ImageHelper.WhiteTriangle;
 
-            xPos = c_xPos + 8;
+            xPos = startXPos + 8;
             // Example: Height 26, triangle height 6, not pressed: (26 - 6) / 2 + 0 - 1 = 9.
             int yPos = (Height - triangle.Height) / 2 + offset - 1; // -1 to compensate +1 in the offset from the image.
             a = new Point(xPos, yPos);
@@ -121,7 +120,7 @@ namespace Intel.Mobile.WiMAXCU.UI.CustomControls
             // The base runs first. The menu only opens if the button is enabled, the left button
             // was used and the point is inside the control.
             base.OnMouseDown(e);
-            if (!MouseHelper.IgnoreMouseClick(e, this as Control, BtnEnabled))
+            if (!MouseHelper.IgnoreMouseClick(e, this, BtnEnabled))
             {
                 if (_contextMenu != null)
                 {
@@ -130,7 +129,7 @@ namespace Intel.Mobile.WiMAXCU.UI.CustomControls
                     // The menu's top-left sits at the button's bottom-left corner, so it drops
                     // straight below.
                     Point bLeftCorner = new Point(0, Height);
-                    _contextMenu.Show(this as Control, bLeftCorner);
+                    _contextMenu.Show(this, bLeftCorner);
                 }
             }
             // Cleared whether or not a menu was shown, so the button always redraws unpressed.
@@ -182,10 +181,9 @@ namespace Intel.Mobile.WiMAXCU.UI.CustomControls
 
         protected override void OnKeyDown(KeyEventArgs e)
         {
-            const int vk_space = 32;
             // Space is turned into a left click at (0, 0). That point passes the bounds check in
             // MouseHelper, so the menu opens just as it would for a real click.
-            if (e.KeyValue == vk_space)
+            if (e.KeyValue == (int)Keys.Space)
             {
                 MouseEventArgs mouseArgs = new MouseEventArgs(MouseButtons.Left, 1, 0, 0, 0);
                 OnMouseDown(mouseArgs);

@@ -22,7 +22,7 @@ namespace Intel.Mobile.WiMAXCU.UI.CustomControls
         /// </summary>
         public delegate void CheckChangedDelegate(object sender, bool isChecked);
         private bool _checked = false;
-        CheckChangedDelegate d;
+        CheckChangedDelegate _checkedChanged;
 
         public CustomCheckBox()
             : base()
@@ -144,8 +144,8 @@ namespace Intel.Mobile.WiMAXCU.UI.CustomControls
                 }
 
                 // Raised only by a user toggle here. Assigning Checked from code notifies no one.
-                if (d != null)
-                    d(this, Checked);
+                if (_checkedChanged != null)
+                    _checkedChanged(this, Checked);
             }
             base.OnMouseUp(e);
         }
@@ -163,16 +163,16 @@ namespace Intel.Mobile.WiMAXCU.UI.CustomControls
         public event CheckChangedDelegate CheckedChanged
         {
             // Synchronized locks add and remove, so subscribers added at the same time from
-            // different threads are not lost from d.
+            // different threads are not lost from _checkedChanged.
             [MethodImplAttribute(MethodImplOptions.Synchronized)]
             add
             {
-                d += value;
+                _checkedChanged += value;
             }
             [MethodImplAttribute(MethodImplOptions.Synchronized)]
             remove
             {
-                d -= value;
+                _checkedChanged -= value;
             }
         }
 

@@ -111,9 +111,9 @@ namespace Intel.Mobile.WiMAXCU.UI.CustomControls
             Bitmap combo = ImageHelper.BtnCombobox;
             using (SolidBrush blue = new SolidBrush(Color.FromArgb(104, 112, 129)))
             {
-                using (Pen blackPen = new Pen(blue))
+                using (Pen bluePen = new Pen(blue))
                 {
-                    pea.Graphics.DrawRectangle(blackPen, 0, 0, this.Width - 1, this.Height - 1);
+                    pea.Graphics.DrawRectangle(bluePen, 0, 0, this.Width - 1, this.Height - 1);
                 }
             }
 

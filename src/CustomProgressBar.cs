@@ -107,14 +107,14 @@ namespace Intel.Mobile.WiMAXCU.UI.CustomControls
                 rect.Height = rect.Height - 2;
 
                 //Render Progress area
-                float percent = ((float)(this.Value - MIN) / (float)(MAX - MIN));
+                float percent = ((float)(this.Value - MIN) / (MAX - MIN));
                 // Both insets leave the width at ClientRectangle.Width - 2, which is scaled and
                 // then shortened by 2 more. At width 102 and Value 50 this gives 100 * 0.5 - 2 =
                 // 48px.
                 rect.Width = (int)(rect.Width * percent) - 2;
-                using (SolidBrush progessBrush = new SolidBrush(Color.FromArgb(81, 149, 217)))
+                using (SolidBrush progressBrush = new SolidBrush(Color.FromArgb(81, 149, 217)))
                 {
-                    g.FillRectangle(progessBrush, rect);
+                    g.FillRectangle(progressBrush, rect);
                 }
             }
 

@@ -70,7 +70,7 @@ namespace Intel.Mobile.WiMAXCU.UI.CustomControls
 
         #region Check Box - btn
 
-        #region -
+        #region Empty
         public static Bitmap BtnCheckboxEmpty
         {
             get
@@ -125,7 +125,7 @@ namespace Intel.Mobile.WiMAXCU.UI.CustomControls
             }
         }
         #endregion
-        #region 1
+        #region Full
         public static Bitmap BtnCheckboxFull
         {
             get
