@@ -588,7 +588,7 @@ namespace Intel.Mobile.WiMAXCU.UI.CustomControls
 
             // Icon offset, text width and a trailing gap. A 24-pixel icon and 80 units of text
             // give 27 + 80 + 3 = 110.
-            Width = (int)(GetLabelXOffset() + DPIUtils.UnscaleX(stringWidth) + _horizPixelsBetweenIconAndText);
+            Width = GetLabelXOffset() + DPIUtils.UnscaleX(stringWidth) + _horizPixelsBetweenIconAndText;
 
             int pairHeight;
             if (_hasBeenScaled == true)

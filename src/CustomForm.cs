@@ -366,14 +366,14 @@ namespace Intel.Mobile.WiMAXCU.UI.CustomControls
  
                     // The graphic is centred vertically in the title strip plus three pixels. For
                     // example, (24 + 3 - 16) / 2 = 5.
-                    return new Point(FrameTopLeftCorner.Width, ((int)(FrameTopPixel.Height + 3 - mainIcon.Height ) / 2));
+                    return new Point(FrameTopLeftCorner.Width, ((FrameTopPixel.Height + 3 - mainIcon.Height ) / 2));
 
                 }
                 else
                 {
                     mainIcon = ImageHelper.WiMAX16Application;
 
-                    return new Point(FrameTopLeftCorner.Width, ((int)(FrameTopPixel.Height + 3 - mainIcon.Height) / 2));
+                    return new Point(FrameTopLeftCorner.Width, ((FrameTopPixel.Height + 3 - mainIcon.Height) / 2));
                 }
 
             }
@@ -386,10 +386,10 @@ namespace Intel.Mobile.WiMAXCU.UI.CustomControls
             // corner 10 and button 20 give X 370.
             if (unscaled)
                 return new Point(DPIUtils.UnscaleX(this.Width) - FrameTopRightCorner_Unscaled.Width - BtnClose_Unscaled.Width,
-                             (int)(FrameTopPixel_Unscaled.Height + 3 - BtnClose_Unscaled.Height) / 2);
+                             (FrameTopPixel_Unscaled.Height + 3 - BtnClose_Unscaled.Height) / 2);
             else
                 return new Point(this.Width - FrameTopRightCorner.Width - BtnClose.Width,
-                             (int)(FrameTopPixel.Height + 3 - BtnClose.Height) / 2);
+                             (FrameTopPixel.Height + 3 - BtnClose.Height) / 2);
 
         }
 
@@ -397,10 +397,10 @@ namespace Intel.Mobile.WiMAXCU.UI.CustomControls
         {
            if (unscaled)
                 return new Point(CloseButtonLocation(unscaled).X - ImageHelper.Unscaled.BtnMinimize.Width,
-                    (int)(FrameTopPixel_Unscaled.Height + 3 - ImageHelper.Unscaled.BtnMinimize.Height) / 2);
+                    (FrameTopPixel_Unscaled.Height + 3 - ImageHelper.Unscaled.BtnMinimize.Height) / 2);
            else
                return new Point(CloseButtonLocation(unscaled).X - ImageHelper.BtnMinimize.Width,
-                    (int)(FrameTopPixel.Height + 3 - ImageHelper.BtnMinimize.Height) / 2);
+                    (FrameTopPixel.Height + 3 - ImageHelper.BtnMinimize.Height) / 2);
         }
 
         private Region TitleBarRegion

@@ -1344,18 +1344,14 @@ namespace Intel.Mobile.WiMAXCU.UI.CustomControls
 
             // convert the images to byte arrays
             ImageConverter imgConv = new ImageConverter();
-            // Only the type of this one-byte array is used, as the conversion target. The
-            // conversion result on the next line replaces it.
-            byte[] image1data = new byte[1];
             // ImageConverter turns each image into a byte array by saving it in an encoded image
             // format. The comparison below therefore works on those encoded bytes, not on decoded
             // pixel values.
-            image1data = (byte[])imgConv.ConvertTo(image1, image1data.GetType());
+            byte[] image1data = (byte[])imgConv.ConvertTo(image1, typeof(byte[]));
 
-            byte[] image2data = new byte[1];
             // The second image goes through the same converter, so both byte arrays are produced
             // the same way and can be compared.
-            image2data = (byte[])imgConv.ConvertTo(image2, image2data.GetType());
+            byte[] image2data = (byte[])imgConv.ConvertTo(image2, typeof(byte[]));
 
             // Compare the images
             SHA256Managed sha = new SHA256Managed();

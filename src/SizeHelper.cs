@@ -25,7 +25,7 @@ namespace Intel.Mobile.WiMAXCU.UI.CustomControls
             {
                 int lineWidth = MeasureDisplayStringWidth(g, line, font);
 
-                totalLines += Convert.ToInt32(Decimal.Floor(lineWidth / labelWidth)) + 1;
+                totalLines += lineWidth / labelWidth + 1;
             }
 
             return totalLines;
